@@ -1,0 +1,53 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Threading;
+using Xunit;
+
+namespace BriroTia.Tests
+{
+    /// <summary>
+    /// Starts the device stand-in in a fresh run directory, which becomes the working directory:
+    /// the COMn links, pnp-devices.txt and the bootloader's memory file live there.
+    /// </summary>
+    public sealed class StandIns : IDisposable
+    {
+        public static readonly string Stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs"));
+        private readonly Process devices;
+
+        public StandIns()
+        {
+            string runDir = Path.Combine(Path.GetTempPath(), "brirotia-tests-" + Process.GetCurrentProcess().Id);
+            Directory.CreateDirectory(runDir);
+            Environment.CurrentDirectory = runDir;
+            File.Delete("pnp-devices.txt");
+            devices = Start("devices.py", "ezuhf-tx:COM7 ezuhf-rx:COM8:legacy tinytelemetry:COM9:legacy");
+        }
+
+        public static Process Start(string script, string args)
+        {
+            ProcessStartInfo psi = new ProcessStartInfo("python3", "\"" + Path.Combine(Stubs, script) + "\" " + args);
+            psi.UseShellExecute = false;
+            psi.RedirectStandardOutput = true;
+            Process p = Process.Start(psi);
+            p.StandardOutput.ReadLine();
+            return p;
+        }
+
+        public void Dispose()
+        {
+            Stop(devices);
+        }
+
+        public static void Stop(Process p)
+        {
+            Process.Start("kill", p.Id.ToString()).WaitForExit();
+            p.WaitForExit(5000);
+        }
+    }
+
+    [CollectionDefinition("stand-ins")]
+    public class StandInsCollection : ICollectionFixture<StandIns>
+    {
+    }
+}
