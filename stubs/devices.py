@@ -6,7 +6,11 @@ directory (Mono opens SerialPort.PortName there) and listed as "<product> (COMn)
 pnp-devices.txt for the WMI stand-in. It answers the protocol as the project's control classes
 speak it, from state it keeps, so what is written is what is read back.
 
-    python3 devices.py KIND:COMn[:legacy] ...     KIND: ezuhf-tx ezuhf-rx tinytelemetry
+    python3 devices.py KIND:COMn[:legacy] ... [bootloader:PID]
+        KIND: ezuhf-tx ezuhf-rx tinytelemetry
+
+"bootloader:PID" plugs a product in bootload mode (vid_04d8&pid_PID) for the bootloader
+stand-in (mpusbapi.c), giving a fresh device the ID locations of that product and right fuses.
 
 Lines end "\\r\\n". ":legacy" makes a device answer the connect handshake with a plain
 "Version ..." line and the E/I EEPROM commands instead of the robust v/e/i replies.
@@ -140,6 +144,13 @@ KINDS = {"ezuhf-tx": EzUHFTx, "ezuhf-rx": EzUHFRx, "tinytelemetry": TinyTelemetr
 
 def plug_bootloader(vid_pid):
     """A device restarting into its USB bootloader: the bootloader stand-in serves that VID/PID."""
+    if not os.path.exists("mpusb.mem"):
+        pid = int(vid_pid[-4:], 16)
+        flash = bytearray(b"\x12" * 0x800 + b"\xFF" * (0x8000 - 0x800))
+        ids = bytes([pid >> 8, 0, pid & 0xFF, 0, 1, 0, 0, 0]) + b"\xFF" * 8
+        config = bytes.fromhex("240E361EFF8185FF0F800FE00F40")
+        with open("mpusb.mem", "wb") as f:
+            f.write(flash + ids + config + b"\xFF" * 256)
     with open("mpusb-vidpid", "w") as f:
         f.write(vid_pid)
     pnp_edit(add=["ObvaTra Custom USB Device\tUSB\\%s\\0001" % vid_pid.upper()],
@@ -151,6 +162,9 @@ def main(args):
     names = []
     for spec in args:
         parts = spec.split(":")
+        if parts[0] == "bootloader":
+            plug_bootloader("vid_04d8&pid_" + parts[1].lower())
+            continue
         device = KINDS[parts[0]](parts[1], "legacy" in parts[2:])
         master, slave = os.openpty()
         tty.setraw(slave)

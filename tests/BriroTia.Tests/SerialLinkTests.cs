@@ -8,7 +8,7 @@ namespace BriroTia.Tests
     public class SerialLinkTests
     {
         [Fact]
-        public void EnumerateCDCPortsListsTheStandInsPortsAndLeavesOutExcludedNames()
+        public void EnumerateCDCPortsListsTheStandInsPortsAndBootloaderAndLeavesOutExcludedNames()
         {
             System.IO.File.AppendAllText("pnp-devices.txt", "DJI USB VCOM (COM20)\tUSB\\VID_2CA3\\1\n");
             bool inBootload = false;
@@ -16,7 +16,7 @@ namespace BriroTia.Tests
             Assert.Contains("EzUHF Tx (COM7)", ports);
             Assert.Contains("TinyTelemetry (COM9)", ports);
             Assert.DoesNotContain(ports, p => p.Contains("DJI"));
-            Assert.False(inBootload);
+            Assert.True(inBootload);
         }
 
         [Theory]

@@ -20,8 +20,9 @@ namespace BriroTia.Tests
             string runDir = Path.Combine(Path.GetTempPath(), "brirotia-tests-" + Process.GetCurrentProcess().Id);
             Directory.CreateDirectory(runDir);
             Environment.CurrentDirectory = runDir;
-            File.Delete("pnp-devices.txt");
-            devices = Start("devices.py", "ezuhf-tx:COM7 ezuhf-rx:COM8:legacy tinytelemetry:COM9:legacy");
+            foreach (string file in new[] { "pnp-devices.txt", "mpusb.mem", "mpusb-vidpid", "mpusb-fault" })
+                File.Delete(file);
+            devices = Start("devices.py", "ezuhf-tx:COM7 ezuhf-rx:COM8:legacy tinytelemetry:COM9:legacy bootloader:5540");
         }
 
         public static Process Start(string script, string args)
