@@ -14,6 +14,8 @@ namespace BriroTia.Tests
     {
         public static readonly string Stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs"));
         private readonly Process devices;
+        private Process webServer;
+        private string webPort = "";
 
         public StandIns()
         {
@@ -23,21 +25,43 @@ namespace BriroTia.Tests
             foreach (string file in new[] { "pnp-devices.txt", "mpusb.mem", "mpusb-vidpid", "mpusb-fault" })
                 File.Delete(file);
             devices = Start("devices.py", "ezuhf-tx:COM7 ezuhf-rx:COM8:legacy tinytelemetry:COM9:legacy bootloader:5540");
+            StartWebServer();
+        }
+
+        /// <summary>The firmware web site's stand-in, reached through http_proxy.</summary>
+        public void StartWebServer()
+        {
+            string ready;
+            webServer = Start("webserver.py", webPort, out ready);
+            webPort = ready.Split(' ')[1];
+            Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + webPort + "/");
+        }
+
+        public void StopWebServer()
+        {
+            Stop(webServer);
         }
 
         public static Process Start(string script, string args)
+        {
+            string ready;
+            return Start(script, args, out ready);
+        }
+
+        public static Process Start(string script, string args, out string ready)
         {
             ProcessStartInfo psi = new ProcessStartInfo("python3", "\"" + Path.Combine(Stubs, script) + "\" " + args);
             psi.UseShellExecute = false;
             psi.RedirectStandardOutput = true;
             Process p = Process.Start(psi);
-            p.StandardOutput.ReadLine();
+            ready = p.StandardOutput.ReadLine();
             return p;
         }
 
         public void Dispose()
         {
             Stop(devices);
+            Stop(webServer);
         }
 
         public static void Stop(Process p)
