@@ -550,9 +550,9 @@ public class EzUHFControl : IrcCDCInterface
         minFreq = 999e9F;
         maxFreq = 0;
 
-        // In peak or plain mode the caller's dictionary is cleared first. Averaging mode keeps the
-        // earlier values so they can be blended.
-        if (!bAverage) list.Clear();
+        // In plain mode the caller's dictionary is cleared first. Averaging mode keeps the earlier
+        // values so they can be blended, and peak mode keeps them so the highest survives.
+        if (!bAverage && !bRecordPeaks) list.Clear();
 
         try
         {

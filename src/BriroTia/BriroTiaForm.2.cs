@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Runtime.InteropServices; //for DLLImport
 using System.Threading;
 using System.Management;
-using IRCPortLibNet3;
 using IRCRapidProgressBar;
 using ZedGraph;
 

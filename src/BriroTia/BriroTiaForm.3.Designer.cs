@@ -996,7 +996,7 @@ namespace BriroTia
             this.label210.Name = "label210";
             this.label210.Size = new System.Drawing.Size(282, 130);
             this.label210.TabIndex = 103;
-            this.label210.Text = components.GetString("label210.Text");
+            this.label210.Text = new System.ComponentModel.ComponentResourceManager(typeof(BriroTiaForm)).GetString("label210.Text");
 
             this.ezUHFRxPPM12MapLabel.AutoSize = true;
             this.ezUHFRxPPM12MapLabel.Location = new System.Drawing.Point(9, 279);

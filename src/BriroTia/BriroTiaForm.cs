@@ -13,6 +13,7 @@ using System.Windows.Forms;
 using ZedGraph;
 using HEXReader;
 using IRCRapidProgressBar;
+using Label = System.Windows.Forms.Label;
 
 #endregion
 #region Namespaces
@@ -36,6 +37,57 @@ namespace BriroTia
 
         string[] vtxBand = {"IRC/FS", "Race Band", "Boscam E/DJI", "Boscam B", "Boscam A/TBS", "Test Band"};
         string[] rxMode = {"CPPM", "SPEKTRUM1024", "SPEKTRUM2048", "SBUS"};
+
+        // EEPROM locations of the tracker and the EzUHF settings
+        const int TILTLIMITMIN_LOC = 10;
+        const int TILTLIMITMAX_LOC = 11;
+        const int PANLIMITMIN_LOC = 12;
+        const int PANLIMITMAX_LOC = 13;
+        const int PANOFFSET_LOC = 14;
+        const int UHF_BLANK_CH_LOC = 23;
+        const int SPECIALMODES_LOC = 24;
+        const int LAST_HOME_POS_LOC = 32;
+        const int LAST_KNOWN_POS_END_LOC = 72;
+
+        HEXReader.VirtualPIC vpic;
+        HEXReader.VirtualPIC vpicForRead;
+        HEXReader.HexInterpreter hexint;
+        string lastUpdateFileUsed;
+        string currentProductName = "";
+        string currentBootloadEntryDesc = "";
+        static ProgressBar pb;
+
+        EzUHFControl thisEzUHF;
+        EzUHFControl thisEzUHFSlave;
+        bool bEnableDiagsPages = true;
+        bool bEnable16ChannelMode = false;
+        bool bEzUHFHasSerialOutputFirmware;
+        bool bEzUHFInRaceMode;
+        bool ezUHFIsDiversityRx;
+
+        ManagementScope scope;
+        WqlEventQuery USBConnectQuery;
+        WqlEventQuery USBDisconnectQuery;
+        ManagementEventWatcher USBConnectWatch;
+        ManagementEventWatcher USBDisconnectWatch;
+        bool bComPortListPotentiallyChanged;
+        bool bFoundObvaTraProductInBootloadMode;
+
+        bool specAnUkVersion;
+        string specAnCommand;
+        int specanUpdateFailureCount;
+        int[] peaksValues;
+        PointPairList freqAmplList;
+        Dictionary<double, double> spectrum;
+
+        ComboBox[] ezUHFRxServoMap;
+        Label[] ezUHFRxServoMapLabel;
+        ComboBox[] ezUHFRxPPMSlotMap;
+        Label[] ezUHFRxPPMSlotMapLabel;
+        IRCRapidProgressBar.IRCRapidProgressBar[] exUHFTx_CHMap;
+        TextBox[] ezUHFTx_CHTxtMap;
+        TextBox[] ezUHF_ServoMinMap;
+        TextBox[] ezUHF_ServoMaxMap;
 
         #endregion
         #region Constructor
@@ -201,7 +253,7 @@ namespace BriroTia
 
                 statusLabel.Text = "Programming...";
                 statusLabel.Update();
-                bUsb.ProgressCallbackEvent += new BriroTia.usb_api.Bootloader_Interface.ProgressEventHandler(ProgressHandler);
+                bUsb.ProgressCallbackEvent += new usb_api.Bootloader_Interface.ProgressEventHandler(ProgressHandler);
                 pb = programFlashProgressBar;
                 pb.Visible = true;
 
@@ -331,7 +383,7 @@ namespace BriroTia
                 statusLabel.Text = "Reading...";
                 statusLabel.Update();
 
-                bUsb.ProgressCallbackEvent += new BriroTia.usb_api.Bootloader_Interface.ProgressEventHandler(ProgressHandler);
+                bUsb.ProgressCallbackEvent += new usb_api.Bootloader_Interface.ProgressEventHandler(ProgressHandler);
                 bUsb.Read(ref vpicForRead);
 
                 statusLabel.Text = "Programming...";
@@ -359,7 +411,7 @@ namespace BriroTia
                 }
 
                 // program the new firmware to the device
-                bUsb.ProgressCallbackEvent += new BriroTia.usb_api.Bootloader_Interface.ProgressEventHandler(ProgressHandler);
+                bUsb.ProgressCallbackEvent += new usb_api.Bootloader_Interface.ProgressEventHandler(ProgressHandler);
                 pb = programFlashProgressBar;
                 pb.Visible = true;
                 uint writeSuccessful = bUsb.Write(ref vpic);
@@ -426,7 +478,7 @@ namespace BriroTia
             usb_api.Bootloader_Interface bUsb = new usb_api.Bootloader_Interface(detectedBootloaderVidPid);
             statusLabel.Text = "Reading...";
             statusLabel.Update();
-            bUsb.ProgressCallbackEvent += new BriroTia.usb_api.Bootloader_Interface.ProgressEventHandler(ProgressHandler);
+            bUsb.ProgressCallbackEvent += new usb_api.Bootloader_Interface.ProgressEventHandler(ProgressHandler);
             uint r = bUsb.Read(ref vpicForRead);
         }
 

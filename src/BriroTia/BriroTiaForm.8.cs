@@ -1,16 +1,12 @@
 using System;
 using System.Drawing;
-using System.Linq;
-using System.Management;
 using System.Windows.Forms;
 using WebsiteInterface;
 using System.Text.RegularExpressions;
-using IRCRapidProgressBar;
-using IRCHeavyTelemetryTools;
 
-namespace USBBL
+namespace BriroTia
 {
-    public partial class Form1 : Form
+    public partial class BriroTiaForm : Form
     {
         /// <summary>
         /// Reads the signal strength of both receiver antennas with the "S" diagnostic command and

@@ -1,0 +1,125 @@
+using System;
+using System.Windows.Forms;
+
+namespace BriroTia
+{
+    /// <summary>
+    /// The end users' current sensor calibration: a DVM for the voltage gain, and a LiPo charger
+    /// showing mAh for the current gain. Needs the EzOSD's sensor calibration firmware.
+    /// </summary>
+    public partial class EzOSDCurrentSensorWizard1 : Form
+    {
+        public string RS232Port = "";
+
+        // EzOSD's own default calibration (ACS756 sensor); a gain outside half to one and a half
+        // of it is taken as corrupted or mis-measured.
+        protected const double DEFAULT_VOLT_GAIN = 847;
+        protected const double DEFAULT_CURRENT_GAIN = 8065;
+
+        public EzOSDCurrentSensorWizard1()
+        {
+            InitializeComponent();
+        }
+
+        protected static bool GainInRange(double gain, double defaultGain)
+        {
+            return gain >= defaultGain / 2 && gain <= defaultGain * 1.5;
+        }
+
+        protected void ShowCalibrationFailed()
+        {
+            MessageBox.Show(this, "Error reading current sensor data, calibration failed", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        protected void ShowSensorNotRead()
+        {
+            MessageBox.Show(this, "Current sensor could not be read, is the correct firmware image loaded?", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        private void quickDiagnosticsButton_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                EzOSDControl.CURSENSECALVALUES currentSenseCal = new EzOSDControl(RS232Port).EzOSD_CurrentSensor_ReadCalibration();
+                if (!GainInRange(currentSenseCal.calVoltGain, DEFAULT_VOLT_GAIN) || !GainInRange(currentSenseCal.calCurrentGain, DEFAULT_CURRENT_GAIN))
+                    MessageBox.Show(this, "Current sensor calibration appears to be corrupted, re-calibration suggested", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                else
+                    MessageBox.Show(this, "Current sensor calibration appears to be reasonable, recalibrate only if a problem is suspected", "Diagnostics", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            catch
+            {
+                ShowSensorNotRead();
+            }
+        }
+
+        private void currentSensorVoltageValueChanged(object sender, EventArgs e)
+        {
+            double value;
+            recalibrateSensorButtonStep1.Enabled = double.TryParse(currentSenseVoltageBox.Text, out value);
+        }
+
+        private void currentSensorValueChanged(object sender, EventArgs e)
+        {
+            double value;
+            recalibrateSensorButtonStep2.Enabled = double.TryParse(mAhConsumedBox.Text, out value) && double.TryParse(mAhRechargedBox.Text, out value);
+        }
+
+        /// <summary>
+        /// The voltage gain makes the OSD's reading (adc * gain / 64 mV) equal the measured voltage.
+        /// </summary>
+        private void recalibrateSensorButtonStep1_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                using (WaitCursor cw = new WaitCursor())
+                {
+                    EzOSDControl ezOSD = new EzOSDControl(RS232Port);
+                    EzOSDControl.CURSENSECALVALUES currentSenseCal = ezOSD.EzOSD_CurrentSensor_ReadCalibration();
+                    EzOSDControl.CURSENSEADCVALUES currentSenseData = ezOSD.EzOSD_CurrentSensor_ReadoutADC();
+                    double gain = currentSenseData.millivoltAdcValue > 0 ? Math.Ceiling(double.Parse(currentSenseVoltageBox.Text) * 1000.0 * 64.0 / currentSenseData.millivoltAdcValue) : 0;
+                    if (!GainInRange(gain, DEFAULT_VOLT_GAIN))
+                    {
+                        ShowCalibrationFailed();
+                        return;
+                    }
+                    currentSenseCal.calVoltGain = (ushort)gain;
+                    ezOSD.EzOSD_CurrentSensor_WriteCalibration(currentSenseCal);
+                    MessageBox.Show(this, "Voltage calibration complete.", "Calibration", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+            }
+            catch
+            {
+                ShowSensorNotRead();
+            }
+        }
+
+        /// <summary>
+        /// The current gain is scaled by recharged / consumed mAh and rounded up.
+        /// </summary>
+        private void recalibrateSensorButtonStep2_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                using (WaitCursor cw = new WaitCursor())
+                {
+                    EzOSDControl ezOSD = new EzOSDControl(RS232Port);
+                    EzOSDControl.CURSENSECALVALUES currentSenseCal = ezOSD.EzOSD_CurrentSensor_ReadCalibration();
+                    double consumed = double.Parse(mAhConsumedBox.Text);
+                    double gain = consumed > 0 ? Math.Ceiling(currentSenseCal.calCurrentGain * double.Parse(mAhRechargedBox.Text) / consumed) : 0;
+                    if (!GainInRange(gain, DEFAULT_CURRENT_GAIN))
+                    {
+                        ShowCalibrationFailed();
+                        return;
+                    }
+                    currentSenseCal.calCurrentGain = (ushort)gain;
+                    ezOSD.EzOSD_CurrentSensor_WriteCalibration(currentSenseCal);
+                    MessageBox.Show(this, "The current sensor has been fully recalibrated.", "Calibration", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+            }
+            catch
+            {
+                ShowSensorNotRead();
+            }
+        }
+    }
+}
