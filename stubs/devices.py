@@ -7,18 +7,24 @@ pnp-devices.txt for the WMI stand-in. It answers the protocol as the project's c
 speak it, from state it keeps, so what is written is what is read back.
 
     python3 devices.py KIND:COMn[:legacy] ... [bootloader:PID]
-        KIND: ezuhf-tx ezuhf-rx tinytelemetry
+        KIND: ezuhf-tx ezuhf-rx tinytelemetry ezosd xugong vortex
 
 "bootloader:PID" plugs a product in bootload mode (vid_04d8&pid_PID) for the bootloader
 stand-in (mpusbapi.c), giving a fresh device the ID locations of that product and right fuses.
 
-Lines end "\\r\\n". ":legacy" makes a device answer the connect handshake with a plain
+Lines end "\\r\\n". While the file COMn.download exists, a XuGong or Vortex is in download mode:
+it asks for a file with 'C' and takes it by YMODEM, keeping it as COMn.received.
+":legacy" makes a device answer the connect handshake with a plain
 "Version ..." line and the E/I EEPROM commands instead of the robust v/e/i replies.
 """
+import binascii
+import fcntl
 import os
+import random
 import select
 import signal
 import sys
+import time
 import tty
 
 PNP_FILE = "pnp-devices.txt"
@@ -64,6 +70,10 @@ class Device:
         self.eeprom = bytearray(256)
         self.eeprom[0] = 1
         self.buf = ""
+
+    def tick(self):
+        """Called twice a second; returns what the device sends on its own."""
+        return ""
 
     def feed(self, text):
         self.buf += text
@@ -127,6 +137,30 @@ class TinyTelemetry(Device):
 
 class EzUHF(Device):
     product = "EzUHF"
+    ARGS = dict(Device.ARGS, F=12, J=12)
+
+    def __init__(self, port, legacy):
+        Device.__init__(self, port, legacy)
+        self.passes = 0
+
+    def spectrum(self, arg):
+        """"F"/"J" + start, stop, step (4 hex digits each, 156.25 Hz units): one "x,y" line per
+        step, the RSSI in dBm, then "END"."""
+        start, stop, step = int(arg[0:4], 16), int(arg[4:8], 16), max(1, int(arg[8:12], 16))
+        self.passes += 1
+        noise = random.Random(self.passes)
+        lines = ["S %04X%04X" % (start, stop), "NOTE: first line is value at lowpass filter time constant set to 0"]
+        for x in range(start, stop, step):
+            level = -105 + noise.randint(-3, 3)
+            if (x // step) % 64 == 10:
+                level = -60 + noise.randint(-10, 10)
+            lines.append("%d,%d" % (x, level))
+        return lines + ["END"]
+
+    def command(self, cmd, arg):
+        if cmd in "FJ":
+            return self.spectrum(arg)
+        return Device.command(self, cmd, arg)
 
 
 class EzUHFTx(EzUHF):
@@ -139,7 +173,168 @@ class EzUHFRx(EzUHF):
     pid = "5550"
 
 
-KINDS = {"ezuhf-tx": EzUHFTx, "ezuhf-rx": EzUHFRx, "tinytelemetry": TinyTelemetry}
+class LineDevice(Device):
+    """A device whose commands end with "\\r" and whose queries ("name?") get one answer line."""
+
+    def feed(self, text):
+        self.buf += text
+        out = []
+        while "\r" in self.buf:
+            line, self.buf = self.buf.split("\r", 1)
+            reply = self.line(line.strip())
+            if reply is not None:
+                out.append(reply)
+        return "".join(l + "\r\n" for l in out)
+
+    def line(self, line):
+        if line.endswith("?"):
+            return self.query(line[:-1])
+        for key in sorted(self.settings, key=len, reverse=True):
+            if line.startswith(key) and line != key:
+                self.settings[key] = line[len(key):]
+                return None
+        return None
+
+    def query(self, key):
+        return self.settings.get(key)
+
+
+class EzOSD(LineDevice):
+    """The EzOSD running its current-sensor calibration firmware."""
+    product = "EzOSD"
+    pid = "5510"
+
+    def __init__(self, port, legacy):
+        LineDevice.__init__(self, port, legacy)
+        self.settings = {"cv": "847", "cc": "8065", "co": "514", "av": "940", "ac": "614"}
+
+    def query(self, key):
+        if key == "r":
+            value = {k: int(v) for k, v in self.settings.items()}
+            mv = value["av"] * value["cv"] // 64
+            ma = (value["ac"] - value["co"]) * value["cc"] // 64
+            return "%d,%d,%d,%.2f,%d" % (mv, ma, 230, mv * ma / 1e6, 1500)
+        return LineDevice.query(self, key)
+
+
+class YmodemReceiver:
+    """Download mode of the XuGong and the Vortex: 'C' asks for a file, then YMODEM with
+    1024-byte blocks and CRC-16; the file is kept as COMn.received."""
+    receiving = False
+
+    def downloading(self):
+        return os.path.exists(self.port + ".download")
+
+    def tick(self):
+        return "C" if self.downloading() and not self.receiving else ""
+
+    def feed(self, text):
+        """None when not in download mode, else the answer to what arrived."""
+        if not self.downloading():
+            return None
+        self.buf += text
+        out = ""
+        while self.buf and not self.receiving and self.buf[0] != "\x02":
+            out += "C" if self.buf[0] == "D" else ""
+            self.buf = self.buf[1:]
+        while self.buf:
+            if self.buf[0] != "\x02":
+                self.buf = self.buf[1:]          # EOT, or noise between packets
+                continue
+            if len(self.buf) < 1029:
+                break
+            packet, self.buf = self.buf[:1029].encode("latin-1"), self.buf[1029:]
+            number, data = packet[1], packet[3:1027]
+            if packet[2] != 255 - number or binascii.crc_hqx(data, 0) != int.from_bytes(packet[1027:], "big"):
+                out += "\x15"
+            elif not self.receiving:
+                self.receiving, self.size, self.data = True, int(data.split(b"\0")[1]), b""
+                out += "\x06C"
+            elif number == 0:
+                with open(self.port + ".received", "wb") as f:
+                    f.write(self.data[:self.size])
+                os.remove(self.port + ".download")
+                self.receiving = False
+                out += "\x06"
+            else:
+                self.data += data
+                out += "\x06"
+        return out
+
+
+class XuGong(YmodemReceiver, LineDevice):
+    product = "XuGong v2/Pro"
+    pid = "55A0"
+
+    def __init__(self, port, legacy):
+        LineDevice.__init__(self, port, legacy)
+        self.settings = {"v": "2.05", "b": "1300", "s": "7", "wd": "1000", "wa": "120", "d": "1",
+                         "p": "6-7-8-10", "u": "0-0-0-1-IRCOSD", "m": "1",
+                         "cc": "80", "cv": "100", "ac": "1000", "av": "1969"}
+
+    def query(self, key):
+        value = self.settings.get(key)
+        if value is None:
+            return None
+        return {"v": "v%s", "b": "%s mA", "wd": "%s m", "wa": "%s m"}.get(key, "%s") % value
+
+    def feed(self, text):
+        reply = YmodemReceiver.feed(self, text)
+        return LineDevice.feed(self, text) if reply is None else reply
+
+
+class Vortex(YmodemReceiver, Device):
+    """MSP frames '$' 'O' '<' len code payload xor, answered '$' 'O' '>' ..."""
+    product = "Vortex"
+    pid = "55B0"
+
+    def __init__(self, port, legacy):
+        Device.__init__(self, port, legacy)
+        self.state = {1: bytes([1, 2, 3, 4]), 2: bytes([1, 0, 5, 2]), 4: bytes([1, 6, 3, 8]),
+                      7: b"PILOT\0\0\0", 9: (1300).to_bytes(4, "little"), 12: bytes([0])}
+        self.resets = 0
+
+    def frame(self, code, payload):
+        body = bytes([len(payload), code]) + payload
+        checksum = 0
+        for b in body:
+            checksum ^= b
+        return ("$O>" + (body + bytes([checksum])).decode("latin-1"))
+
+    def feed(self, text):
+        reply = YmodemReceiver.feed(self, text)
+        if reply is not None:
+            return reply
+        self.buf += text
+        out = ""
+        while True:
+            start = self.buf.find("$O<")
+            if start < 0 or len(self.buf) < start + 6:
+                break
+            raw = self.buf[start:].encode("latin-1")
+            size = raw[3]
+            if len(raw) < 6 + size:
+                break
+            code, payload = raw[4], raw[5:5 + size]
+            self.buf = self.buf[start + 6 + size:]
+            checksum = 0
+            for b in raw[3:5 + size]:
+                checksum ^= b
+            if checksum != raw[5 + size]:
+                continue
+            if code in (5, 8, 10, 13):       # setters store under their getter's code
+                stored = {5: 4, 8: 7, 10: 9, 13: 12}[code]
+                if code == 5:
+                    payload = bytes([payload[0], self.state[4][1], payload[1], self.state[4][3]])
+                self.state[stored] = payload
+            elif code == 6:
+                self.resets += 1
+            out += self.frame(code, self.state.get(code, b""))
+        return out
+
+
+KINDS = {"ezuhf-tx": EzUHFTx, "ezuhf-rx": EzUHFRx, "tinytelemetry": TinyTelemetry, "ezosd": EzOSD,
+         "xugong": XuGong, "vortex": Vortex}
 
 
 def plug_bootloader(vid_pid):
@@ -168,6 +363,7 @@ def main(args):
         device = KINDS[parts[0]](parts[1], "legacy" in parts[2:])
         master, slave = os.openpty()
         tty.setraw(slave)
+        fcntl.fcntl(master, fcntl.F_SETFL, fcntl.fcntl(master, fcntl.F_GETFL) | os.O_NONBLOCK)
         device.slave = slave
         if os.path.lexists(device.port):
             os.remove(device.port)
@@ -187,16 +383,25 @@ def main(args):
     signal.signal(signal.SIGTERM, stop)
     signal.signal(signal.SIGINT, stop)
     print("ready", flush=True)
+    next_tick = time.time()
     while True:
-        ready, _, _ = select.select(list(devices), [], [])
+        ready, _, _ = select.select(list(devices), [], [], max(0, next_tick - time.time()))
+        replies = []
         for fd in ready:
             try:
                 data = os.read(fd, 4096).decode("latin-1")
             except OSError:
                 continue
-            reply = devices[fd].feed(data)
+            replies.append((fd, devices[fd].feed(data)))
+        if time.time() >= next_tick:
+            next_tick = time.time() + 0.5
+            replies += [(fd, d.tick()) for fd, d in devices.items()]
+        for fd, reply in replies:
             if reply:
-                os.write(fd, reply.encode("latin-1"))
+                try:
+                    os.write(fd, reply.encode("latin-1"))
+                except OSError:
+                    pass
 
 
 if __name__ == "__main__":

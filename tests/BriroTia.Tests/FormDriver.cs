@@ -5,29 +5,49 @@ using System.Windows.Forms;
 namespace BriroTia.Tests
 {
     /// <summary>
-    /// The main window as a user has it open: shown, loaded, its controls and handlers reached
-    /// by name.
+    /// A window as a user has it open (the main window unless another is given): shown, loaded,
+    /// its controls and handlers reached by name.
     /// </summary>
     public sealed class FormDriver : IDisposable
     {
         private const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static;
-        public readonly BriroTiaForm Form;
+        public readonly Form Form;
 
-        public FormDriver()
+        public FormDriver() : this(new BriroTiaForm())
         {
-            Form = new BriroTiaForm();
+        }
+
+        public FormDriver(Form form)
+        {
+            Form = form;
             Form.Show();
             Application.DoEvents();
         }
 
+        private FieldInfo Field(string name)
+        {
+            for (Type type = Form.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, Any);
+                if (field != null)
+                    return field;
+            }
+            throw new MissingFieldException(Form.GetType().Name, name);
+        }
+
         public T Get<T>(string name)
         {
-            return (T)typeof(BriroTiaForm).GetField(name, Any).GetValue(Form);
+            return (T)Field(name).GetValue(Form);
         }
 
         public void Set(string name, object value)
         {
-            typeof(BriroTiaForm).GetField(name, Any).SetValue(Form, value);
+            Field(name).SetValue(Form, value);
+        }
+
+        public void Type(string box, string text)
+        {
+            Get<Control>(box).Text = text;
         }
 
         /// <summary>Runs a handler as a click would, answering any message box it shows.</summary>
@@ -37,7 +57,10 @@ namespace BriroTia.Tests
             {
                 try
                 {
-                    typeof(BriroTiaForm).GetMethod(handler, Any).Invoke(Form, new object[] { null, EventArgs.Empty });
+                    MethodInfo method = null;
+                    for (Type type = Form.GetType(); method == null; type = type.BaseType)
+                        method = type.GetMethod(handler, Any);
+                    method.Invoke(Form, new object[] { null, EventArgs.Empty });
                 }
                 catch (TargetInvocationException e)
                 {

@@ -24,7 +24,7 @@ namespace BriroTia.Tests
             Environment.CurrentDirectory = runDir;
             foreach (string file in new[] { "pnp-devices.txt", "mpusb.mem", "mpusb-vidpid", "mpusb-fault" })
                 File.Delete(file);
-            devices = Start("devices.py", "ezuhf-tx:COM7 ezuhf-rx:COM8:legacy tinytelemetry:COM9:legacy bootloader:5540");
+            devices = Start("devices.py", "ezuhf-tx:COM7 ezuhf-rx:COM8:legacy tinytelemetry:COM9:legacy ezosd:COM10 xugong:COM11 vortex:COM12 bootloader:5540");
             StartWebServer();
         }
 
