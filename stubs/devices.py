@@ -225,8 +225,14 @@ class YmodemReceiver:
     def downloading(self):
         return os.path.exists(self.port + ".download")
 
+    last_request = 0.0
+
     def tick(self):
-        return "C" if self.downloading() and not self.receiving else ""
+        # every 1.5 s, as a YMODEM receiver asks; a line read between two requests times out
+        if self.downloading() and not self.receiving and time.time() - self.last_request >= 1.5:
+            self.last_request = time.time()
+            return "C"
+        return ""
 
     def feed(self, text):
         """None when not in download mode, else the answer to what arrived."""
@@ -384,7 +390,8 @@ def main(args):
     signal.signal(signal.SIGINT, stop)
     print("ready", flush=True)
     next_tick = time.time()
-    while True:
+    parent = os.getppid()
+    while os.getppid() == parent:           # the program or test run that started it is alive
         ready, _, _ = select.select(list(devices), [], [], max(0, next_tick - time.time()))
         replies = []
         for fd in ready:
@@ -402,6 +409,7 @@ def main(args):
                     os.write(fd, reply.encode("latin-1"))
                 except OSError:
                     pass
+    stop()
 
 
 if __name__ == "__main__":

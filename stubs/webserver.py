@@ -40,4 +40,7 @@ class Handler(http.server.BaseHTTPRequestHandler):
 if __name__ == "__main__":
     server = http.server.HTTPServer(("127.0.0.1", int(sys.argv[1]) if len(sys.argv) > 1 else 0), Handler)
     print("ready %d" % server.server_port, flush=True)
-    server.serve_forever()
+    server.timeout = 1
+    parent = os.getppid()
+    while os.getppid() == parent:           # the program or test run that started it is alive
+        server.handle_request()

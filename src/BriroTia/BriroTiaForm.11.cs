@@ -79,10 +79,15 @@ namespace BriroTia
             vortex.ProgressCallbackEvent += new VortexControl.ProgressEventHandler(ProgressHandler);
             pb = Vortex_UpgradePogressBar;
             Vortex_UpgradeButton.Enabled = false;
-            if (vortex.YmodemUploadFile(dlg.FileName))
-                Vortex_ProgramLabel1.Text = "Upgrade complete";
-            else
+            try
+            {
+                if (vortex.YmodemUploadFile(dlg.FileName))
+                    Vortex_ProgramLabel1.Text = "Upgrade complete";
+            }
+            catch
+            {
                 MessageBox.Show(this, "Firmware upgrade failed, is the Vortex waiting for download?", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
         #endregion
 
@@ -182,10 +187,15 @@ namespace BriroTia
             xgp.ProgressCallbackEvent += new XuGongProControl.ProgressEventHandler(ProgressHandler);
             pb = XGP_UpgradePogressBar;
             XGP_UpgradeButton.Enabled = false;
-            if (xgp.YmodemUploadFile(dlg.FileName))
-                XGP_ProgramLabel1.Text = "Upgrade complete";
-            else
+            try
+            {
+                if (xgp.YmodemUploadFile(dlg.FileName))
+                    XGP_ProgramLabel1.Text = "Upgrade complete";
+            }
+            catch
+            {
                 MessageBox.Show(this, "Firmware upgrade failed, is the XuGong waiting for download?", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
         #endregion
     }

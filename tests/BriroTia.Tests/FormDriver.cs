@@ -51,7 +51,7 @@ namespace BriroTia.Tests
         }
 
         /// <summary>Runs a handler as a click would, answering any message box it shows.</summary>
-        public System.Collections.Generic.List<string> Click(string handler, DialogResult answer = DialogResult.OK)
+        public System.Collections.Generic.List<string> Click(string handler, DialogResult answer = DialogResult.OK, string fileName = null)
         {
             return MessageBoxes.Answering(answer, () =>
             {
@@ -66,7 +66,7 @@ namespace BriroTia.Tests
                 {
                     throw e.InnerException;
                 }
-            });
+            }, fileName);
         }
 
         public void SelectProduct(string name)

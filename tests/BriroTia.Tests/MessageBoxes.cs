@@ -7,22 +7,54 @@ using System.Windows.Forms;
 namespace BriroTia.Tests
 {
     /// <summary>
-    /// Runs an action that may show message boxes, answers each one and records
-    /// "caption: text" for every box shown.
+    /// Runs an action that may open modal windows and plays the user's part in them: answers
+    /// each message box (recording "caption: text"), picks fileName in a file dialog (or
+    /// cancels it when there is none), and closes any other dialog (recording
+    /// "dialog: title, RS232Port").
     /// </summary>
     public static class MessageBoxes
     {
-        public static List<string> Answering(DialogResult answer, Action action)
+        private const BindingFlags Instance = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
+
+        private static object Field(object target, string name)
+        {
+            FieldInfo field = target.GetType().GetField(name, Instance) ?? target.GetType().BaseType.GetField(name, Instance);
+            return field == null ? null : field.GetValue(target);
+        }
+
+        private static void Call(object target, string method)
+        {
+            typeof(FileDialog).GetMethod(method, Instance).Invoke(target, new object[] { null, EventArgs.Empty });
+        }
+
+        public static List<string> Answering(DialogResult answer, Action action, string fileName = null)
         {
             List<string> shown = new List<string>();
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToList())
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
                 {
-                    FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    shown.Add(box.Text + ": " + text.GetValue(box));
-                    box.DialogResult = answer;
+                    FileDialog fileDialog = Field(box, "owner") as FileDialog;
+                    if (box.GetType().Name == "MessageBoxForm")
+                    {
+                        shown.Add(box.Text + ": " + Field(box, "msgbox_text"));
+                        box.DialogResult = answer;
+                    }
+                    else if (fileDialog != null && fileName == null)
+                    {
+                        Call(fileDialog, "OnClickCancelButton");
+                    }
+                    else if (fileDialog != null)
+                    {
+                        ((ComboBox)Field(fileDialog, "fileNameComboBox")).Text = fileName;
+                        Call(fileDialog, "OnClickOpenSaveButton");
+                    }
+                    else
+                    {
+                        shown.Add("dialog: " + box.Text + ", " + Field(box, "RS232Port"));
+                        box.Close();
+                    }
                 }
             };
             timer.Start();

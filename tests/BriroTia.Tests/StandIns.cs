@@ -53,6 +53,7 @@ namespace BriroTia.Tests
             ProcessStartInfo psi = new ProcessStartInfo("python3", "\"" + Path.Combine(Stubs, script) + "\" " + args);
             psi.UseShellExecute = false;
             psi.RedirectStandardOutput = true;
+            psi.RedirectStandardError = true;
             Process p = Process.Start(psi);
             ready = p.StandardOutput.ReadLine();
             return p;
