@@ -7,10 +7,11 @@ pnp-devices.txt for the WMI stand-in. It answers the protocol as the project's c
 speak it, from state it keeps, so what is written is what is read back.
 
     python3 devices.py KIND:COMn[:legacy] ... [bootloader:PID]
-        KIND: ezuhf-tx ezuhf-rx tinytelemetry ezosd xugong vortex
+        KIND: ezuhf-tx ezuhf-rx tinytelemetry ezosd xugong vortex ezantennatracker
 
 "bootloader:PID" plugs a product in bootload mode (vid_04d8&pid_PID) for the bootloader
-stand-in (mpusbapi.c), giving a fresh device the ID locations of that product and right fuses.
+stand-in (mpusbapi.c), giving a fresh device the ID locations of that product and right fuses;
+given alone, it does only that and returns.
 
 Lines end "\\r\\n". While the file COMn.download exists, a XuGong or Vortex is in download mode:
 it asks for a file with 'C' and takes it by YMODEM, keeping it as COMn.received.
@@ -339,8 +340,43 @@ class Vortex(YmodemReceiver, Device):
         return out
 
 
+class EzAntennaTracker(Device):
+    """The tracker's TrackerLink: "T" + command, ArgH, ArgL (hex pairs), answered by a robust 't'
+    reply of two bytes."""
+    product = "EzAntennaTracker"
+    pid = "5521"
+    ARGS = dict(Device.ARGS, T=6)
+    COMMANDS = ["INVALID", "IDENTIFY", "VERSION", "GETFREQ", "SETFREQ", "GETFREQFINE", "SETFREQFINE",
+                "SETCHANNEL", "GETCHANNEL", "GETVSENSE", "GETRSSI", "GETOPTION", "SETOPTION", "RXBEEP",
+                "LEDFLASH", "READADC", "ECHO", "READEEPROM", "WRITEEEPROM"]
+
+    def __init__(self, port, legacy):
+        Device.__init__(self, port, legacy)
+        self.values = {"FREQ": 5800, "FREQFINE": 0, "CHANNEL": 1, "OPTION": 0}
+
+    def command(self, cmd, arg):
+        if cmd != "T":
+            return Device.command(self, cmd, arg)
+        number, high, low = int(arg[:2], 16), int(arg[2:4], 16), int(arg[4:], 16)
+        name = self.COMMANDS[number] if number < len(self.COMMANDS) else "INVALID"
+        value = 0xFFFF
+        if name in ("ECHO", "RXBEEP", "LEDFLASH"):
+            value = high << 8 | low
+        elif name.startswith("SET"):
+            value = self.values[name[3:]] = high << 8 | low
+        elif name.startswith("GET") and name[3:] in self.values:
+            value = self.values[name[3:]]
+        elif name == "READEEPROM":
+            value = self.eeprom[high]
+        elif name == "WRITEEEPROM":
+            self.eeprom[high] = value = low
+        elif name in ("IDENTIFY", "VERSION", "GETVSENSE", "GETRSSI", "READADC"):
+            value = {"IDENTIFY": 0x5521, "VERSION": 0x0105, "GETVSENSE": 12400, "GETRSSI": 87, "READADC": 512}[name]
+        return robust("t", [value >> 8, value & 0xFF])
+
+
 KINDS = {"ezuhf-tx": EzUHFTx, "ezuhf-rx": EzUHFRx, "tinytelemetry": TinyTelemetry, "ezosd": EzOSD,
-         "xugong": XuGong, "vortex": Vortex}
+         "xugong": XuGong, "vortex": Vortex, "ezantennatracker": EzAntennaTracker}
 
 
 def plug_bootloader(vid_pid):
@@ -376,6 +412,8 @@ def main(args):
         os.symlink(os.ttyname(slave), device.port)
         devices[master] = device
         names.append("%s (%s)" % (device.product, device.port))
+    if not devices:
+        return
     pnp_edit(add=["%s\tUSB\\VID_04D8&PID_%s\\%s" % (n, d.pid, d.port) for n, d in zip(names, devices.values())],
              remove=["(%s)" % d.port for d in devices.values()])
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using System.Runtime.InteropServices; //for DLLImport
 using System.Threading;
@@ -678,8 +679,36 @@ namespace BriroTia
             }
         }
 
+        /// <summary>
+        /// Sends "T" + command + ArgH + ArgL as hex pairs over the link's robust exchange and shows
+        /// the two bytes of the 't' reply.
+        /// </summary>
         private void trackerLinkSendCmdButton_Click(object sender, EventArgs e)
         {
+            IrcCDCInterface trackerLink = new IrcCDCInterface(comPortCombo.Text);
+            byte[] response = new byte[2];
+            try
+            {
+                if (trackerLink.ConnectToDevice(true, 2000))
+                {
+                    trackerLink.comPort.Write("T" + byte.Parse(trackerLinkCmdBox.Text).ToString("X2") +
+                        byte.Parse(trackerLinkArgHBox.Text, NumberStyles.HexNumber).ToString("X2") +
+                        byte.Parse(trackerLinkArgLBox.Text, NumberStyles.HexNumber).ToString("X2"));
+                    if (trackerLink.decodeRobustCDCResponse('t', trackerLink.comPort.ReadLine(), ref response) && response.Length == 2)
+                    {
+                        trackerLinkRespHBox.Text = response[0].ToString("X2");
+                        trackerLinkRespLBox.Text = response[1].ToString("X2");
+                        trackerLinkResp.Text = ((response[0] << 8) | response[1]).ToString();
+                        trackerLink.ClosePort();
+                        return;
+                    }
+                }
+            }
+            catch
+            {
+            }
+            trackerLink.ClosePort();
+            MessageBox.Show(this, "Failed to communicate with the tracker", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         private void trackerLinkCommandCombo_SelectedIndexChanged(object sender, EventArgs e)

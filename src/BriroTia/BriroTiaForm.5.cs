@@ -842,7 +842,7 @@ namespace BriroTia
             // 
             this.ezTrackerLCDContrast.Location = new System.Drawing.Point(108, 366);
             this.ezTrackerLCDContrast.Maximum = new decimal(new int[] {
-            255,
+            10,
             0,
             0,
             0});
@@ -1268,7 +1268,7 @@ namespace BriroTia
             // ezTrackerPanMin
             // 
             this.ezTrackerPanMin.Increment = new decimal(new int[] {
-            255,
+            10,
             0,
             0,
             0});
@@ -1304,7 +1304,7 @@ namespace BriroTia
             // ezTrackerPanMax
             // 
             this.ezTrackerPanMax.Increment = new decimal(new int[] {
-            255,
+            10,
             0,
             0,
             0});
@@ -1340,7 +1340,7 @@ namespace BriroTia
             // ezTrackerTiltMin
             // 
             this.ezTrackerTiltMin.Increment = new decimal(new int[] {
-            255,
+            10,
             0,
             0,
             0});
@@ -1371,7 +1371,7 @@ namespace BriroTia
             // ezTrackerTiltMax
             // 
             this.ezTrackerTiltMax.Increment = new decimal(new int[] {
-            255,
+            10,
             0,
             0,
             0});

@@ -244,10 +244,6 @@ namespace BriroTia
             {
                 vpicForRead.ConfigWords[2] = 54;
 
-                //overlay onto current image to get settings
-                for (i = 0; i <= PANLIMITMAX_LOC; i++)
-                    vpic.ConfigWords[i] = vpicForRead.ConfigWords[i];
-
                 statusLabel.Text = "Correcting Fuses...";
                 statusLabel.Update();
 

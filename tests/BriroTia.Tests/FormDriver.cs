@@ -69,6 +69,17 @@ namespace BriroTia.Tests
             }, fileName);
         }
 
+        /// <summary>Lets the window run (its timers and USB events) until the condition holds.</summary>
+        public bool WaitUntil(Func<bool> condition, int timeoutMs = 8000)
+        {
+            for (int waited = 0; !condition() && waited < timeoutMs; waited += 50)
+            {
+                System.Threading.Thread.Sleep(50);
+                Application.DoEvents();
+            }
+            return condition();
+        }
+
         public void SelectProduct(string name)
         {
             ListView productList = Get<ListView>("productList");

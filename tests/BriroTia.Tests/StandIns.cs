@@ -12,7 +12,7 @@ namespace BriroTia.Tests
     /// </summary>
     public sealed class StandIns : IDisposable
     {
-        public static readonly string Stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs"));
+        public static readonly string Stubs = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(StandIns).Assembly.Location), "../../../../../stubs"));
         private readonly Process devices;
         private Process webServer;
         private string webPort = "";
@@ -24,7 +24,7 @@ namespace BriroTia.Tests
             Environment.CurrentDirectory = runDir;
             foreach (string file in new[] { "pnp-devices.txt", "mpusb.mem", "mpusb-vidpid", "mpusb-fault" })
                 File.Delete(file);
-            devices = Start("devices.py", "ezuhf-tx:COM7 ezuhf-rx:COM8:legacy tinytelemetry:COM9:legacy ezosd:COM10 xugong:COM11 vortex:COM12 bootloader:5540");
+            devices = Start("devices.py", "ezuhf-tx:COM7 ezuhf-rx:COM8:legacy tinytelemetry:COM9:legacy ezosd:COM10 xugong:COM11 vortex:COM12 ezantennatracker:COM13 bootloader:5540");
             StartWebServer();
         }
 
@@ -40,6 +40,12 @@ namespace BriroTia.Tests
         public void StopWebServer()
         {
             Stop(webServer);
+        }
+
+        /// <summary>Plugs a product in bootload mode, as devices.py bootloader:PID does.</summary>
+        public static void Plug(string pid)
+        {
+            Start("devices.py", "bootloader:" + pid).WaitForExit();
         }
 
         public static Process Start(string script, string args)
