@@ -41,16 +41,15 @@ namespace BriroTia.Tests
                         shown.Add(box.Text + ": " + Field(box, "msgbox_text"));
                         box.DialogResult = answer;
                     }
-                    else if (fileDialog != null && fileName == null)
+                    else if (fileDialog != null && box.Tag == null)
                     {
-                        Call(fileDialog, "OnClickCancelButton");
+                        // pressed after this tick returns, so that a box it opens is answered too
+                        box.Tag = "answered";
+                        if (fileName != null)
+                            ((ComboBox)Field(fileDialog, "fileNameComboBox")).Text = fileName;
+                        box.BeginInvoke((MethodInvoker)(() => Call(fileDialog, fileName == null ? "OnClickCancelButton" : "OnClickOpenSaveButton")));
                     }
-                    else if (fileDialog != null)
-                    {
-                        ((ComboBox)Field(fileDialog, "fileNameComboBox")).Text = fileName;
-                        Call(fileDialog, "OnClickOpenSaveButton");
-                    }
-                    else
+                    else if (fileDialog == null)
                     {
                         shown.Add("dialog: " + box.Text + ", " + Field(box, "RS232Port"));
                         box.Close();

@@ -1,4 +1,4 @@
-using WebsiteInterface;
+using System.IO;
 using Xunit;
 
 namespace BriroTia.Tests
@@ -16,19 +16,43 @@ namespace BriroTia.Tests
         [Fact]
         public void ServerConnectionTestReportsTheAnswerAndTheFailure()
         {
-            string shown = Assert.Single(MessageBoxes.Closing(() => new FirmwareTools().ConnectToServer()));
-            Assert.Contains("Connected", shown);
-            Assert.Contains("200", shown);
+            using (FormDriver main = new FormDriver())
+            {
+                string shown = Assert.Single(main.Click("serverConnectionTest_Click"));
+                Assert.Contains("Connected", shown);
+                Assert.Contains("200", shown);
 
-            standIns.StopWebServer();
-            try
-            {
-                shown = Assert.Single(MessageBoxes.Closing(() => new FirmwareTools().ConnectToServer()));
-                Assert.Contains("Failed", shown);
+                standIns.StopWebServer();
+                try
+                {
+                    Assert.Contains("Failed", Assert.Single(main.Click("serverConnectionTest_Click")));
+                }
+                finally
+                {
+                    standIns.StartWebServer();
+                }
             }
-            finally
+        }
+
+        [Fact]
+        public void CurrentSensorFirmwareIsDownloadedByteForByte()
+        {
+            string saved = Path.GetFullPath("downloaded.fw");
+            using (FormDriver main = new FormDriver())
             {
-                standIns.StartWebServer();
+                Assert.Empty(main.Click("ezOSDdownloadCurrentSensorFirmwareButton_Click", fileName: saved));
+                Assert.Equal(File.ReadAllBytes(Path.Combine(StandIns.Stubs, "firmware/EzOSDSensorCalibrationFirmware.fw")), File.ReadAllBytes(saved));
+
+                File.Delete(saved);
+                standIns.StopWebServer();
+                try
+                {
+                    Assert.Contains("Failed to download", Assert.Single(main.Click("ezOSDdownloadCurrentSensorFirmwareButton_Click", fileName: saved)));
+                }
+                finally
+                {
+                    standIns.StartWebServer();
+                }
             }
         }
     }
