@@ -6,7 +6,7 @@ directory (Mono opens SerialPort.PortName there) and listed as "<product> (COMn)
 pnp-devices.txt for the WMI stand-in. It answers the protocol as the project's control classes
 speak it, from state it keeps, so what is written is what is read back.
 
-    python3 devices.py KIND:COMn[:legacy] ... [bootloader:PID]
+    python3 devices.py KIND:COMn[:legacy][:version=V][:pid=P][:uk] ... [bootloader:PID]
         KIND: ezuhf-tx ezuhf-rx tinytelemetry ezosd xugong vortex ezantennatracker
 
 "bootloader:PID" plugs a product in bootload mode (vid_04d8&pid_PID) for the bootloader
@@ -15,7 +15,8 @@ given alone, it does only that and returns.
 
 Lines end "\\r\\n". While the file COMn.download exists, a XuGong or Vortex is in download mode:
 it asks for a file with 'C' and takes it by YMODEM, keeping it as COMn.received.
-":legacy" makes a device answer the connect handshake with a plain
+":version=1.48a" makes a device report that firmware version, ":pid=55C0" that product ID
+(an EzUHF 2W Tx), ":uk" a UK receiver. ":legacy" makes a device answer the connect handshake with a plain
 "Version ..." line and the E/I EEPROM commands instead of the robust v/e/i replies.
 """
 import binascii
@@ -65,9 +66,12 @@ class Device:
     version = (1, 0)
     ARGS = {"E": 4, "I": 2, "e": 4, "i": 2}
 
-    def __init__(self, port, legacy):
+    def __init__(self, port, options):
         self.port = port
-        self.legacy = legacy
+        self.legacy = "legacy" in options
+        self.options = dict(o.split("=", 1) for o in options if "=" in o)
+        self.uk = "uk" in options
+        self.pid = self.options.get("pid", self.pid)
         self.eeprom = bytearray(256)
         self.eeprom[0] = 1
         self.buf = ""
@@ -94,7 +98,8 @@ class Device:
         return "".join(l + "\r\n" for l in out)
 
     def version_line(self):
-        return "%s Version: %d.%d (PIC18F2550)" % (self.product, self.version[0], self.version[1])
+        version = self.options.get("version", "%d.%d" % self.version)
+        return "Version: %s (2)%s" % (version, " UK" if self.uk else "")
 
     def command(self, cmd, arg):
         if cmd == "v":
@@ -137,12 +142,22 @@ class TinyTelemetry(Device):
 
 
 class EzUHF(Device):
+    """The EzUHF link's common side: version, product ID, bind, unit tests, diagnostics and the
+    spectrum scans, over EEPROM settings it keeps."""
     product = "EzUHF"
+    version = (1, 55)
+    RF_CHANNELS = 12
     ARGS = dict(Device.ARGS, F=12, J=12)
+    LINES = {"U": ["RF module: PASS", "EEPROM: PASS", "Unit tests PASS"],
+             "L": ["Link status: OK, 0 lost packets"], "Z": ["Link status zeroed"],
+             "M": ["Beeper silenced"], "Y": ["Tx power enabled"], "H": ["Hopping stopped"],
+             "1": ["Antenna 1"], "2": ["Antenna 2"], "3": ["Antenna auto"]}
 
-    def __init__(self, port, legacy):
-        Device.__init__(self, port, legacy)
+    def __init__(self, port, options):
+        Device.__init__(self, port, options)
         self.passes = 0
+        for address, value in {67: 8, 84: 0, 85: 0, 86: self.RF_CHANNELS, 33: 75, 32: 0, 22: 0x2C, 38: 0x01}.items():
+            self.eeprom[address] = value
 
     def spectrum(self, arg):
         """"F"/"J" + start, stop, step (4 hex digits each, 156.25 Hz units): one "x,y" line per
@@ -158,20 +173,76 @@ class EzUHF(Device):
             lines.append("%d,%d" % (x, level))
         return lines + ["END"]
 
+    def positions(self, count, center):
+        """Live channel positions, moving a little on each read."""
+        self.passes += 1
+        return [center + (self.passes * 7 + 13 * i) % 40 - 20 for i in range(count)]
+
     def command(self, cmd, arg):
         if cmd in "FJ":
             return self.spectrum(arg)
+        if cmd in self.LINES:
+            return self.LINES[cmd]
+        if cmd == "N":
+            return self.bind()
+        if cmd in "<>":
+            return robust(cmd, [12] + [0x55 + i if cmd == "<" else 0xA0 + i for i in range(12)])
+        if cmd == "E" and arg == "0101":         # the bootload request: restart into the bootloader
+            plug_bootloader("vid_04d8&pid_" + self.pid.lower())
         return Device.command(self, cmd, arg)
 
 
 class EzUHFTx(EzUHF):
+    """The transmitter: PPM and head-tracker PPM characterisation, live positions."""
     product = "EzUHF Tx"
     pid = "5540"
+    RF_CHANNELS = 0x10                 # what the Tx page stores for its "12CH" entry
+    FRAME_TICKS = 33750                # 22.5 ms in 40/60 us ticks
+
+    def ppm_edges(self, tick_scale, header):
+        """120 "idx,ticks,level" lines: the rising edges (one level) of a 12-channel PPM train of
+        1.00 to 1.55 ms channels in a 22.5 ms frame, whose sync gap is over 2.5 ms."""
+        lines, time_us = [header], 1000
+        widths = [1000 + 50 * c for c in range(12)]
+        widths.append(22500 - sum(widths))
+        while len(lines) < 121:
+            for width in widths:
+                if len(lines) < 121:
+                    lines.append("%d,%d,1" % (len(lines) - 1, int(time_us * tick_scale)))
+                    time_us += width
+        return lines
+
+    def command(self, cmd, arg):
+        if cmd == "S":
+            return ["CharacterizeTxPPM", "PPM Frame Time:%d" % self.FRAME_TICKS, "Start: 1000"] + self.ppm_edges(1500 / 8000.0, "x")[1:]
+        if cmd == "C":
+            return str(self.FRAME_TICKS)
+        if cmd == "O":
+            return self.ppm_edges(375 / 8000.0, "CharacterizeHTPPM")
+        if cmd == "K":
+            return ",".join(str(p) for p in self.positions(8, 1500))
+        if cmd == "a":
+            return robust("a", [12] + self.positions(12, 128))
+        return EzUHF.command(self, cmd, arg)
+
+    def bind(self):
+        return ["Bind mode"]
 
 
 class EzUHFRx(EzUHF):
+    """The receiver: RSSIs, calibration, bind."""
     product = "EzUHF Rx"
     pid = "5550"
+
+    def command(self, cmd, arg):
+        if cmd == "S":
+            return ["Instantaneous RSSI", "Filtered RSSI", "Antenna 1: -67", "Antenna 2: -71"]
+        if cmd == "C":
+            return ["Calibrating", "Calibration done, offset 12"]
+        return EzUHF.command(self, cmd, arg)
+
+    def bind(self):
+        return ["Binding...", "Tx found, Tx ID %d" % (self.eeprom[38] << 8 | self.eeprom[22]), "Bound"]
 
 
 class LineDevice(Device):
@@ -205,8 +276,8 @@ class EzOSD(LineDevice):
     product = "EzOSD"
     pid = "5510"
 
-    def __init__(self, port, legacy):
-        LineDevice.__init__(self, port, legacy)
+    def __init__(self, port, options):
+        LineDevice.__init__(self, port, options)
         self.settings = {"cv": "847", "cc": "8065", "co": "514", "av": "940", "ac": "614"}
 
     def query(self, key):
@@ -273,8 +344,8 @@ class XuGong(YmodemReceiver, LineDevice):
     product = "XuGong v2/Pro"
     pid = "55A0"
 
-    def __init__(self, port, legacy):
-        LineDevice.__init__(self, port, legacy)
+    def __init__(self, port, options):
+        LineDevice.__init__(self, port, options)
         self.settings = {"v": "2.05", "b": "1300", "s": "7", "wd": "1000", "wa": "120", "d": "1",
                          "p": "6-7-8-10", "u": "0-0-0-1-IRCOSD", "m": "1",
                          "cc": "80", "cv": "100", "ac": "1000", "av": "1969"}
@@ -295,8 +366,8 @@ class Vortex(YmodemReceiver, Device):
     product = "Vortex"
     pid = "55B0"
 
-    def __init__(self, port, legacy):
-        Device.__init__(self, port, legacy)
+    def __init__(self, port, options):
+        Device.__init__(self, port, options)
         self.state = {1: bytes([1, 2, 3, 4]), 2: bytes([1, 0, 5, 2]), 4: bytes([1, 6, 3, 8]),
                       7: b"PILOT\0\0\0", 9: (1300).to_bytes(4, "little"), 12: bytes([0])}
         self.resets = 0
@@ -350,8 +421,8 @@ class EzAntennaTracker(Device):
                 "SETCHANNEL", "GETCHANNEL", "GETVSENSE", "GETRSSI", "GETOPTION", "SETOPTION", "RXBEEP",
                 "LEDFLASH", "READADC", "ECHO", "READEEPROM", "WRITEEEPROM"]
 
-    def __init__(self, port, legacy):
-        Device.__init__(self, port, legacy)
+    def __init__(self, port, options):
+        Device.__init__(self, port, options)
         self.values = {"FREQ": 5800, "FREQFINE": 0, "CHANNEL": 1, "OPTION": 0}
 
     def command(self, cmd, arg):
@@ -402,7 +473,7 @@ def main(args):
         if parts[0] == "bootloader":
             plug_bootloader("vid_04d8&pid_" + parts[1].lower())
             continue
-        device = KINDS[parts[0]](parts[1], "legacy" in parts[2:])
+        device = KINDS[parts[0]](parts[1], parts[2:])
         master, slave = os.openpty()
         tty.setraw(slave)
         fcntl.fcntl(master, fcntl.F_SETFL, fcntl.fcntl(master, fcntl.F_GETFL) | os.O_NONBLOCK)

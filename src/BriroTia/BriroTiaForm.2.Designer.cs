@@ -1258,7 +1258,8 @@ namespace BriroTia {
             "6CH",
             "8CH",
             "10CH",
-            "12CH"});
+            "12CH",
+            "16CH"});
             this.ezuhfAdvancedRxPPMChannelCount.Location = new System.Drawing.Point(112, 144);
             this.ezuhfAdvancedRxPPMChannelCount.Name = "ezuhfAdvancedRxPPMChannelCount";
             this.ezuhfAdvancedRxPPMChannelCount.Size = new System.Drawing.Size(74, 21);

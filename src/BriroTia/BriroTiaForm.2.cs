@@ -367,12 +367,10 @@ namespace BriroTia
 
         private void recordPeaksCheckbox_CheckedChanged(object sender, EventArgs e)
         {
-            if (recordPeaksCheckbox.Checked == true)
+            if ((recordPeaksCheckbox.Checked == true) && (peaksValues != null))
             {
-                // Only the first 100 entries are reset, which covers the whole FHSS-range buffer
-                // but only part of the 1000-entry full-sweep buffer. Needs a prior scan start;
-                // before one, peaksValues is not allocated here.
-                for (int x = 0; x < 100; x++)
+                // The whole buffer is reset, once a scan start has allocated it.
+                for (int x = 0; x < peaksValues.Length; x++)
                 {
                     peaksValues[x] = -116;
                 }
@@ -395,9 +393,9 @@ namespace BriroTia
 
             try
             {
-                // A new dictionary is made unless averaging onto existing data; averaging needs
-                // the previous spectrum kept across ticks.
-                if (bAverage == false || (spectrum == null))
+                // A new dictionary is made unless averaging onto existing data or recording
+                // peaks; both need the previous spectrum kept across ticks.
+                if ((bAverage == false && bRecordPeaks == false) || (spectrum == null))
                 {
                     spectrum = new Dictionary<double, double>();    // the old stuff (<frequency, hits>) only works for non-averaged case
                 }
