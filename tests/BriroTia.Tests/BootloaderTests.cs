@@ -11,6 +11,11 @@ namespace BriroTia.Tests
     {
         private const string TxBootloader = "vid_04d8&pid_5540";
 
+        public BootloaderTests()
+        {
+            StandIns.Plug("5540");
+        }
+
         private static VirtualPIC Load(string path)
         {
             VirtualPIC vpic = new VirtualPIC(VirtualPIC.ChipType.PIC18F2550);
@@ -60,6 +65,7 @@ namespace BriroTia.Tests
             finally
             {
                 File.Delete("mpusb-fault");
+                Assert.Equal(1u, new Bootloader_Interface(TxBootloader).Write(ref image));
             }
         }
 

@@ -10,6 +10,7 @@ namespace BriroTia.Tests
         [Fact]
         public void EnumerateCDCPortsListsTheStandInsPortsAndBootloaderAndLeavesOutExcludedNames()
         {
+            StandIns.Plug("5540");
             System.IO.File.AppendAllText("pnp-devices.txt", "DJI USB VCOM (COM20)\tUSB\\VID_2CA3\\1\n");
             bool inBootload = false;
             List<string> ports = new IrcCDCInterface().EnumerateCDCPorts(ref inBootload);
