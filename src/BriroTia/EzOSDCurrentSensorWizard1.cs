@@ -65,9 +65,11 @@ namespace BriroTia
         }
 
         /// <summary>
-        /// The voltage gain makes the OSD's reading (adc * gain / 64 mV) equal the measured voltage.
+        /// Reads the stored calibration and the ADC values, lets newGain work out the gain from the
+        /// figures entered (0 when they give none), and stores it as the current or the voltage
+        /// gain when it is plausible.
         /// </summary>
-        private void recalibrateSensorButtonStep1_Click(object sender, EventArgs e)
+        protected void Recalibrate(Func<EzOSDControl.CURSENSECALVALUES, EzOSDControl.CURSENSEADCVALUES, double> newGain, bool bCurrentGain, string doneMessage)
         {
             try
             {
@@ -75,16 +77,18 @@ namespace BriroTia
                 {
                     EzOSDControl ezOSD = new EzOSDControl(RS232Port);
                     EzOSDControl.CURSENSECALVALUES currentSenseCal = ezOSD.EzOSD_CurrentSensor_ReadCalibration();
-                    EzOSDControl.CURSENSEADCVALUES currentSenseData = ezOSD.EzOSD_CurrentSensor_ReadoutADC();
-                    double gain = currentSenseData.millivoltAdcValue > 0 ? Math.Ceiling(double.Parse(currentSenseVoltageBox.Text) * 1000.0 * 64.0 / currentSenseData.millivoltAdcValue) : 0;
-                    if (!GainInRange(gain, DEFAULT_VOLT_GAIN))
+                    double gain = newGain(currentSenseCal, ezOSD.EzOSD_CurrentSensor_ReadoutADC());
+                    if (!GainInRange(gain, bCurrentGain ? DEFAULT_CURRENT_GAIN : DEFAULT_VOLT_GAIN))
                     {
                         ShowCalibrationFailed();
                         return;
                     }
-                    currentSenseCal.calVoltGain = (ushort)gain;
+                    if (bCurrentGain)
+                        currentSenseCal.calCurrentGain = (ushort)gain;
+                    else
+                        currentSenseCal.calVoltGain = (ushort)gain;
                     ezOSD.EzOSD_CurrentSensor_WriteCalibration(currentSenseCal);
-                    MessageBox.Show(this, "Voltage calibration complete.", "Calibration", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(this, doneMessage, "Calibration", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
             catch
@@ -94,32 +98,24 @@ namespace BriroTia
         }
 
         /// <summary>
+        /// The voltage gain makes the OSD's reading (adc * gain / 64 mV) equal the measured voltage.
+        /// </summary>
+        private void recalibrateSensorButtonStep1_Click(object sender, EventArgs e)
+        {
+            Recalibrate((cal, adc) => adc.millivoltAdcValue > 0 ? Math.Ceiling(double.Parse(currentSenseVoltageBox.Text) * 1000.0 * 64.0 / adc.millivoltAdcValue) : 0,
+                false, "Voltage calibration complete.");
+        }
+
+        /// <summary>
         /// The current gain is scaled by recharged / consumed mAh and rounded up.
         /// </summary>
         private void recalibrateSensorButtonStep2_Click(object sender, EventArgs e)
         {
-            try
+            Recalibrate((cal, adc) =>
             {
-                using (WaitCursor cw = new WaitCursor())
-                {
-                    EzOSDControl ezOSD = new EzOSDControl(RS232Port);
-                    EzOSDControl.CURSENSECALVALUES currentSenseCal = ezOSD.EzOSD_CurrentSensor_ReadCalibration();
-                    double consumed = double.Parse(mAhConsumedBox.Text);
-                    double gain = consumed > 0 ? Math.Ceiling(currentSenseCal.calCurrentGain * double.Parse(mAhRechargedBox.Text) / consumed) : 0;
-                    if (!GainInRange(gain, DEFAULT_CURRENT_GAIN))
-                    {
-                        ShowCalibrationFailed();
-                        return;
-                    }
-                    currentSenseCal.calCurrentGain = (ushort)gain;
-                    ezOSD.EzOSD_CurrentSensor_WriteCalibration(currentSenseCal);
-                    MessageBox.Show(this, "The current sensor has been fully recalibrated.", "Calibration", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                }
-            }
-            catch
-            {
-                ShowSensorNotRead();
-            }
+                double consumed = double.Parse(mAhConsumedBox.Text);
+                return consumed > 0 ? Math.Ceiling(cal.calCurrentGain * double.Parse(mAhRechargedBox.Text) / consumed) : 0;
+            }, true, "The current sensor has been fully recalibrated.");
         }
     }
 }

@@ -50,28 +50,11 @@ namespace BriroTia
         /// </summary>
         private void calibrateCurrentButton_Click(object sender, EventArgs e)
         {
-            try
+            Recalibrate((cal, adc) =>
             {
-                using (WaitCursor cw = new WaitCursor())
-                {
-                    EzOSDControl ezOSD = new EzOSDControl(RS232Port);
-                    EzOSDControl.CURSENSECALVALUES currentSenseCal = ezOSD.EzOSD_CurrentSensor_ReadCalibration();
-                    int adcAboveZero = ezOSD.EzOSD_CurrentSensor_ReadoutADC().milliampAdcValue - currentSenseCal.calCurrentOffset;
-                    double gain = adcAboveZero > 0 ? Math.Ceiling(double.Parse(measuredCurrentBox.Text) * 1000.0 * 64.0 / adcAboveZero) : 0;
-                    if (!GainInRange(gain, DEFAULT_CURRENT_GAIN))
-                    {
-                        ShowCalibrationFailed();
-                        return;
-                    }
-                    currentSenseCal.calCurrentGain = (ushort)gain;
-                    ezOSD.EzOSD_CurrentSensor_WriteCalibration(currentSenseCal);
-                    MessageBox.Show(this, "The current sensor has been fully recalibrated.", "Calibration", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                }
-            }
-            catch
-            {
-                ShowSensorNotRead();
-            }
+                int adcAboveZero = adc.milliampAdcValue - cal.calCurrentOffset;
+                return adcAboveZero > 0 ? Math.Ceiling(double.Parse(measuredCurrentBox.Text) * 1000.0 * 64.0 / adcAboveZero) : 0;
+            }, true, "The current sensor has been fully recalibrated.");
         }
     }
 }
