@@ -13,10 +13,11 @@ namespace BriroTia
             VortexControl vortex = new VortexControl(comPortCombo.Text);
             try
             {
-                if (vortex.EnterOSDCmd() && vortex.GetFWVersion() && vortex.GetBLVersion() && vortex.GetVTxConfiguration() &&
-                    vortex.GetPseudo() && vortex.GetBatteryCap() && vortex.GetRxMode())
+                bool bRead = vortex.EnterOSDCmd() && vortex.GetFWVersion() && vortex.GetBLVersion() && vortex.GetVTxConfiguration() &&
+                    vortex.GetPseudo() && vortex.GetBatteryCap() && vortex.GetRxMode();
+                vortex.ExitOSDCmd();
+                if (bRead)
                 {
-                    vortex.ExitOSDCmd();
                     Vortex_FirmwareVersionTextBox.Text = vortex.firmware_version;
                     Vortex_BLVersionTextBox.Text = vortex.bootloader_version;
                     Vortex_VTXBandComboBox.SelectedIndex = vortex.vtx_band;
@@ -28,7 +29,6 @@ namespace BriroTia
                 }
                 else
                 {
-                    vortex.ExitOSDCmd();
                     MessageBox.Show(this, "Failed to communicate with Vortex", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
@@ -70,23 +70,35 @@ namespace BriroTia
 
         private void Vortex_UpgradeButton_Click(object sender, EventArgs e)
         {
+            UpgradeFirmware(path =>
+            {
+                VortexControl vortex = new VortexControl(comPortCombo.Text);
+                vortex.ProgressCallbackEvent += new VortexControl.ProgressEventHandler(ProgressHandler);
+                return vortex.YmodemUploadFile(path);
+            }, Vortex_UpgradePogressBar, Vortex_UpgradeButton, Vortex_ProgramLabel1, "Vortex");
+        }
+
+        /// <summary>
+        /// Picks a firmware file and sends it with the device's YMODEM upload; ProgressHandler
+        /// shows its progress on progressBar.
+        /// </summary>
+        private void UpgradeFirmware(Func<string, bool> ymodemUploadFile, ProgressBar progressBar, Button upgradeButton, System.Windows.Forms.Label programLabel, string deviceName)
+        {
             OpenFileDialog dlg = new OpenFileDialog();
             dlg.Filter = "Firmware files (*.bin)|*.bin|All files (*.*)|*.*";
             if (dlg.ShowDialog() != DialogResult.OK)
                 return;
 
-            VortexControl vortex = new VortexControl(comPortCombo.Text);
-            vortex.ProgressCallbackEvent += new VortexControl.ProgressEventHandler(ProgressHandler);
-            pb = Vortex_UpgradePogressBar;
-            Vortex_UpgradeButton.Enabled = false;
+            pb = progressBar;
+            upgradeButton.Enabled = false;
             try
             {
-                if (vortex.YmodemUploadFile(dlg.FileName))
-                    Vortex_ProgramLabel1.Text = "Upgrade complete";
+                if (ymodemUploadFile(dlg.FileName))
+                    programLabel.Text = "Upgrade complete";
             }
             catch
             {
-                MessageBox.Show(this, "Firmware upgrade failed, is the Vortex waiting for download?", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(this, "Firmware upgrade failed, is the " + deviceName + " waiting for download?", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         #endregion
@@ -178,24 +190,12 @@ namespace BriroTia
 
         private void XGP_UpgradeButton_Click(object sender, EventArgs e)
         {
-            OpenFileDialog dlg = new OpenFileDialog();
-            dlg.Filter = "Firmware files (*.bin)|*.bin|All files (*.*)|*.*";
-            if (dlg.ShowDialog() != DialogResult.OK)
-                return;
-
-            XuGongProControl xgp = new XuGongProControl(comPortCombo.Text);
-            xgp.ProgressCallbackEvent += new XuGongProControl.ProgressEventHandler(ProgressHandler);
-            pb = XGP_UpgradePogressBar;
-            XGP_UpgradeButton.Enabled = false;
-            try
+            UpgradeFirmware(path =>
             {
-                if (xgp.YmodemUploadFile(dlg.FileName))
-                    XGP_ProgramLabel1.Text = "Upgrade complete";
-            }
-            catch
-            {
-                MessageBox.Show(this, "Firmware upgrade failed, is the XuGong waiting for download?", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+                XuGongProControl xgp = new XuGongProControl(comPortCombo.Text);
+                xgp.ProgressCallbackEvent += new XuGongProControl.ProgressEventHandler(ProgressHandler);
+                return xgp.YmodemUploadFile(path);
+            }, XGP_UpgradePogressBar, XGP_UpgradeButton, XGP_ProgramLabel1, "XuGong");
         }
         #endregion
     }

@@ -220,8 +220,6 @@ namespace BriroTia
         ************************************************************************/
         private void fixFusesButton_Click(object sender, EventArgs e)
         {
-            int i;
-
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
             statusLabel.Text = "Reading...";

@@ -123,8 +123,8 @@ namespace HEXReader
             int upper = -1;
             for (int offset = 0; offset < data.Length; offset += 16)
             {
-                int count = Math.Min(16, data.Length - offset);
-                if (skipErased && Array.TrueForAll(Slice(data, offset, count), b => b == 0xFF))
+                byte[] row = Slice(data, offset, Math.Min(16, data.Length - offset));
+                if (skipErased && Array.TrueForAll(row, b => b == 0xFF))
                     continue;
                 int address = baseAddress + offset;
                 if ((address >> 16) != upper)
@@ -132,7 +132,7 @@ namespace HEXReader
                     upper = address >> 16;
                     AppendRecord(hex, 0, 4, new byte[] { (byte)(upper >> 8), (byte)upper });
                 }
-                AppendRecord(hex, address & 0xFFFF, 0, Slice(data, offset, count));
+                AppendRecord(hex, address & 0xFFFF, 0, row);
             }
         }
 

@@ -22,13 +22,7 @@ namespace BriroTia.Tests
 
         private static byte Eeprom(byte address, int write = -1)
         {
-            EzUHFControl uhf = new EzUHFControl(Rx);
-            Assert.True(uhf.ConnectToDevice());
-            if (write >= 0)
-                uhf.WriteEEpromLocation(address, (byte)write);
-            byte value = uhf.ReadEEpromLocation(address);
-            uhf.ClosePort();
-            return value;
+            return StandIns.Eeprom(Rx, address, write);
         }
 
         [Fact]

@@ -19,11 +19,7 @@ namespace BriroTia.Tests
 
         private static byte Eeprom(string port, byte address)
         {
-            EzUHFControl uhf = new EzUHFControl(port);
-            Assert.True(uhf.ConnectToDevice());
-            byte value = uhf.ReadEEpromLocation(address);
-            uhf.ClosePort();
-            return value;
+            return StandIns.Eeprom(port, address);
         }
 
         [Fact]

@@ -42,6 +42,18 @@ namespace BriroTia.Tests
             Stop(webServer);
         }
 
+        /// <summary>An EzUHF's EEPROM byte, written first when write is not negative.</summary>
+        public static byte Eeprom(string port, byte address, int write = -1)
+        {
+            EzUHFControl uhf = new EzUHFControl(port);
+            Assert.True(uhf.ConnectToDevice());
+            if (write >= 0)
+                uhf.WriteEEpromLocation(address, (byte)write);
+            byte value = uhf.ReadEEpromLocation(address);
+            uhf.ClosePort();
+            return value;
+        }
+
         /// <summary>Plugs a product in bootload mode, as devices.py bootloader:PID does.</summary>
         public static void Plug(string pid)
         {
