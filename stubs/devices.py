@@ -10,8 +10,9 @@ speak it, from state it keeps, so what is written is what is read back.
         KIND: ezuhf-tx ezuhf-rx tinytelemetry ezosd xugong vortex ezantennatracker
 
 "bootloader:PID" plugs a product in bootload mode (vid_04d8&pid_PID) for the bootloader
-stand-in (mpusbapi.c), giving a fresh device the ID locations of that product and right fuses;
-given alone, it does only that and returns.
+stand-in (mpusbapi.c), giving a fresh device the ID locations of that product and right fuses,
+and an EzOSD or EzAntennaTracker the EEPROM its firmware keeps; given alone, it does only that
+and returns.
 
 Lines end "\\r\\n". While the file COMn.download exists, a XuGong or Vortex is in download mode:
 it asks for a file with 'C' and takes it by YMODEM, keeping it as COMn.received.
@@ -220,7 +221,7 @@ class EzUHFTx(EzUHF):
         if cmd == "O":
             return self.ppm_edges(375 / 8000.0, "CharacterizeHTPPM")
         if cmd == "K":
-            return ",".join(str(p) for p in self.positions(8, 1500))
+            return ",".join(str(p) for p in self.positions(8, 128))
         if cmd == "a":
             return robust("a", [12] + self.positions(12, 128))
         return EzUHF.command(self, cmd, arg)
@@ -450,6 +451,15 @@ KINDS = {"ezuhf-tx": EzUHFTx, "ezuhf-rx": EzUHFRx, "tinytelemetry": TinyTelemetr
          "xugong": XuGong, "vortex": Vortex, "ezantennatracker": EzAntennaTracker}
 
 
+# The settings an EzOSD's and an EzAntennaTracker's firmware keep in EEPROM (location 0 = 1):
+# EzOSD on, metric, 11.1 V alarm, 2200 mAh, normal margins and telemetry; the tracker's 1000 and
+# 2000 us per 360 degrees, tilt 0..90, pan -180..180, no offsets or bearing correction, automatic
+# telemetry rate, LCD contrast 5 and the home and last positions' end markers.
+FIRMWARE_EEPROM = {0x5510: {0: 1, 2: 0x08, 3: 111, 5: 22, 18: 1, 21: 1},
+                   0x5521: {0: 1, 7: 100, 8: 100, 10: 9, 11: 18, 12: 0, 13: 36, 14: 45, 15: 45, 17: 90,
+                            21: 3, 22: 13, 52: 10, 72: 10}}
+
+
 def plug_bootloader(vid_pid):
     """A device restarting into its USB bootloader: the bootloader stand-in serves that VID/PID."""
     if not os.path.exists("mpusb.mem"):
@@ -457,8 +467,11 @@ def plug_bootloader(vid_pid):
         flash = bytearray(b"\x12" * 0x800 + b"\xFF" * (0x8000 - 0x800))
         ids = bytes([pid >> 8, 0, pid & 0xFF, 0, 1, 0, 0, 0]) + b"\xFF" * 8
         config = bytes.fromhex("240E361EFF8185FF0F800FE00F40")
+        eeprom = bytearray(b"\xFF" * 256 if pid not in FIRMWARE_EEPROM else 256)
+        for address, value in FIRMWARE_EEPROM.get(pid, {}).items():
+            eeprom[address] = value
         with open("mpusb.mem", "wb") as f:
-            f.write(flash + ids + config + b"\xFF" * 256)
+            f.write(flash + ids + config + eeprom)
     with open("mpusb-vidpid", "w") as f:
         f.write(vid_pid)
     pnp_edit(add=["ObvaTra Custom USB Device\tUSB\\%s\\0001" % vid_pid.upper()],

@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using HEXReader;
@@ -72,6 +73,31 @@ namespace BriroTia.Tests
                 byte[] written = DeviceEeprom();
                 Assert.Equal(17, written[11]);
                 Assert.Equal(18, written[22]);
+            }
+        }
+
+        [Theory]
+        [InlineData("5510", "EzOSD", "readSettingsFromOSDButton_Click", "batteryVoltageUpDown", 11.1)]
+        [InlineData("5521", "EzAntennaTracker v1/v2", "ezTrackerReadSettings_Click", "ezTrackerTiltUsPer360", 2000)]
+        public void AProductPluggedForTheFirstTimeShowsItsFirmwaresSettings(string pid, string product, string read, string spinner, decimal value)
+        {
+            byte[] memory = File.ReadAllBytes("mpusb.mem");
+            File.Delete("mpusb.mem");
+            try
+            {
+                StandIns.Plug(pid);
+                using (FormDriver main = new FormDriver())
+                {
+                    main.SelectProduct(product);
+                    Assert.True(main.WaitUntil(() => main.Get<Button>("updateButton").Enabled));
+                    Assert.Empty(main.Click(read));
+                    Assert.Equal(value, main.Get<NumericUpDown>(spinner).Value);
+                }
+            }
+            finally
+            {
+                File.WriteAllBytes("mpusb.mem", memory);
+                StandIns.Plug("5540");
             }
         }
 

@@ -1,4 +1,5 @@
 using System.IO;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
 
@@ -89,16 +90,24 @@ namespace BriroTia.Tests
         [Fact]
         public void ProgramAndTestFlashesThenChecksTheTransmitter()
         {
+            // the port on which the start command runs a transmitter with the production firmware
+            string port = "EzUHF Tx (" + Regex.Match(File.ReadAllText(Path.Combine(StandIns.Stubs, "../start")), @"ezuhf-tx:(COM\d+):version=1\.48a").Groups[1].Value + ")";
             StandIns.Plug("5540");
-            using (FormDriver main = OpenTx("EzUHF Tx (COM15)"))
+            using (FormDriver main = OpenTx(port))
             {
                 Assert.True(main.WaitUntil(() => main.Get<Button>("updateButton").Enabled));
-                main.SelectPort("EzUHF Tx (COM15)");
+                main.SelectPort(port);
                 main.Type("setUHFTxProductionIDBox", "300");
                 Assert.Empty(main.Click("ezuhfProgramAndTestButton_Click", fileName: Path.Combine(StandIns.Stubs, "firmware/EzUHF_Tx.fw")));
                 Assert.Equal("Pass", main.Get<TextBox>("ezuhfPassFailText").Text);
                 Assert.Equal("301", main.Get<TextBox>("setUHFTxProductionIDBox").Text);
-                Assert.Equal(new byte[] { 0x2C, 0x01 }, new[] { Eeprom("EzUHF Tx (COM15)", 22), Eeprom("EzUHF Tx (COM15)", 38) });
+                Assert.Equal(new byte[] { 0x2C, 0x01 }, new[] { Eeprom(port, 22), Eeprom(port, 38) });
+
+                StandIns.Plug("5540");
+                Assert.True(main.WaitUntil(() => main.Get<Button>("updateButton").Enabled));
+                main.SelectPort(Tx);
+                Assert.Equal(new[] { "Error: Tx version number incorrect" }, main.Click("ezuhfProgramAndTestButton_Click"));
+                Assert.Equal("Fail", main.Get<TextBox>("ezuhfPassFailText").Text);
             }
         }
 
@@ -144,6 +153,10 @@ namespace BriroTia.Tests
                 Assert.True(main.WaitUntil(() => ht1.Value != before));
                 main.Click("ezuhfTxStopUpdateHTPositions_Click");
                 Assert.False(main.Get<Timer>("ezuhfPPMHTUpdateTimer").Enabled);
+                // the stand-in sends 108 + (m + 13 * channel) % 40, around the bars' centre of 128
+                int m = ht1.Value - 108;
+                for (int channel = 0; channel < 8; channel++)
+                    Assert.Equal(108 + (m + 13 * channel) % 40, main.Get<IRCRapidProgressBar.IRCRapidProgressBar>("ezUHFTxHT_CH" + (channel + 1)).Value);
             }
         }
 
