@@ -67,9 +67,16 @@ namespace BriroTia
             uploadEzUHFRxButton_Click(sender, e);
         }
 
-        // multicopter use: the PPM defaults with UPSTAT emitted in PPM slot 10
+        // multicopter use: 10 PPM channels, the PPM defaults with UPSTAT emitted in PPM slot 10
         private void ezUHFRxConfigureForXGPButton_Click(object sender, EventArgs e)
         {
+            connectToEzUHF();
+            if (thisEzUHF.ConnectToDevice())
+            {
+                thisEzUHF.WriteEEpromLocation(67, 10);
+                thisEzUHF.ClosePort();
+                ezUHFRxNumPPMSlotsEmitted = 10;
+            }
             ezUHFRxServoMapPPMDefaults_Click(sender, e);
             ezUHFRxPPMSlotMap[9].SelectedItem = "UPSTAT";
             ezUHFRxServoMapWriteSettings_Click(sender, e);

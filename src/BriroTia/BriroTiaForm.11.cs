@@ -80,7 +80,7 @@ namespace BriroTia
 
         /// <summary>
         /// Picks a firmware file and sends it with the device's YMODEM upload; ProgressHandler
-        /// shows its progress on progressBar.
+        /// shows its progress on progressBar. Afterwards the page watches for download mode again.
         /// </summary>
         private void UpgradeFirmware(Func<string, bool> ymodemUploadFile, ProgressBar progressBar, Button upgradeButton, System.Windows.Forms.Label programLabel, string deviceName)
         {
@@ -91,15 +91,17 @@ namespace BriroTia
 
             pb = progressBar;
             upgradeButton.Enabled = false;
+            bool bUpgraded = false;
             try
             {
-                if (ymodemUploadFile(dlg.FileName))
-                    programLabel.Text = "Upgrade complete";
+                bUpgraded = ymodemUploadFile(dlg.FileName);
             }
             catch
             {
                 MessageBox.Show(this, "Firmware upgrade failed, is the " + deviceName + " waiting for download?", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+            programLabel.Text = bUpgraded ? "Upgrade complete" : currentBootloadEntryDesc;
+            StartTask();
         }
         #endregion
 

@@ -367,6 +367,11 @@ namespace BriroTia
 
         private void recordPeaksCheckbox_CheckedChanged(object sender, EventArgs e)
         {
+            // a recording starts from an empty spectrum
+            if (recordPeaksCheckbox.Checked == true)
+            {
+                spectrum = null;
+            }
             if ((recordPeaksCheckbox.Checked == true) && (peaksValues != null))
             {
                 // The whole buffer is reset, once a scan start has allocated it.

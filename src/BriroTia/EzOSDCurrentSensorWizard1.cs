@@ -11,19 +11,20 @@ namespace BriroTia
     {
         public string RS232Port = "";
 
-        // EzOSD's own default calibration (ACS756 sensor); a gain outside half to one and a half
-        // of it is taken as corrupted or mis-measured.
-        protected const double DEFAULT_VOLT_GAIN = 847;
-        protected const double DEFAULT_CURRENT_GAIN = 8065;
+        // The default calibrations of the sensors an EzOSD is fitted with, ACS755-050 and ACS756;
+        // a gain outside half the lower to one and a half of the higher is taken as corrupted or
+        // mis-measured.
+        protected static readonly double[] VOLT_GAINS = { 699, 847 };
+        protected static readonly double[] CURRENT_GAINS = { 2078, 8065 };
 
         public EzOSDCurrentSensorWizard1()
         {
             InitializeComponent();
         }
 
-        protected static bool GainInRange(double gain, double defaultGain)
+        protected static bool GainInRange(double gain, double[] defaultGains)
         {
-            return gain >= defaultGain / 2 && gain <= defaultGain * 1.5;
+            return gain >= defaultGains[0] / 2 && gain <= defaultGains[1] * 1.5;
         }
 
         protected void ShowCalibrationFailed()
@@ -41,7 +42,7 @@ namespace BriroTia
             try
             {
                 EzOSDControl.CURSENSECALVALUES currentSenseCal = new EzOSDControl(RS232Port).EzOSD_CurrentSensor_ReadCalibration();
-                if (!GainInRange(currentSenseCal.calVoltGain, DEFAULT_VOLT_GAIN) || !GainInRange(currentSenseCal.calCurrentGain, DEFAULT_CURRENT_GAIN))
+                if (!GainInRange(currentSenseCal.calVoltGain, VOLT_GAINS) || !GainInRange(currentSenseCal.calCurrentGain, CURRENT_GAINS))
                     MessageBox.Show(this, "Current sensor calibration appears to be corrupted, re-calibration suggested", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 else
                     MessageBox.Show(this, "Current sensor calibration appears to be reasonable, recalibrate only if a problem is suspected", "Diagnostics", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -78,7 +79,7 @@ namespace BriroTia
                     EzOSDControl ezOSD = new EzOSDControl(RS232Port);
                     EzOSDControl.CURSENSECALVALUES currentSenseCal = ezOSD.EzOSD_CurrentSensor_ReadCalibration();
                     double gain = newGain(currentSenseCal, ezOSD.EzOSD_CurrentSensor_ReadoutADC());
-                    if (!GainInRange(gain, bCurrentGain ? DEFAULT_CURRENT_GAIN : DEFAULT_VOLT_GAIN))
+                    if (!GainInRange(gain, bCurrentGain ? CURRENT_GAINS : VOLT_GAINS))
                     {
                         ShowCalibrationFailed();
                         return;

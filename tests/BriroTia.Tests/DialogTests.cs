@@ -12,11 +12,11 @@ namespace BriroTia.Tests
     {
         private const string EzOSDPort = "EzOSD (COM10)";
 
-        private static EzOSDControl.CURSENSECALVALUES ResetEzOSDCalibration(ushort offset = 514)
+        private static EzOSDControl.CURSENSECALVALUES ResetEzOSDCalibration(ushort offset = 514, ushort voltGain = 847, ushort currentGain = 8065)
         {
             EzOSDControl.CURSENSECALVALUES defaults;
-            defaults.calVoltGain = 847;
-            defaults.calCurrentGain = 8065;
+            defaults.calVoltGain = voltGain;
+            defaults.calCurrentGain = currentGain;
             defaults.calCurrentOffset = offset;
             new EzOSDControl(EzOSDPort).EzOSD_CurrentSensor_WriteCalibration(defaults);
             return defaults;
@@ -66,6 +66,13 @@ namespace BriroTia.Tests
                 wizard.Type("mAhRechargedBox", "10000");
                 Assert.Contains("calibration failed", Assert.Single(wizard.Click("recalibrateSensorButtonStep2_Click")));
                 Assert.Equal(8872, ezOSD.EzOSD_CurrentSensor_ReadCalibration().calCurrentGain);
+
+                // an EzOSD with the ACS755-050 sensor's defaults
+                ResetEzOSDCalibration(150, 699, 2078);
+                Assert.Contains("reasonable", Assert.Single(wizard.Click("quickDiagnosticsButton_Click")));
+                wizard.Type("mAhRechargedBox", "2100");
+                Assert.Contains("fully recalibrated", Assert.Single(wizard.Click("recalibrateSensorButtonStep2_Click")));
+                Assert.Equal(2182, ezOSD.EzOSD_CurrentSensor_ReadCalibration().calCurrentGain);  // ceil(2078 * 1.05)
             }
         }
 

@@ -53,6 +53,7 @@ namespace BriroTia.Tests
         [Fact]
         public void ServoMapIsReadWrittenAndConfiguredForMulticopters()
         {
+            Eeprom(67, 8);      // a receiver set to 8 PPM channels
             using (FormDriver main = OpenRx())
             {
                 Assert.Empty(main.Click("ezUHFRxServoMapReadSettings_Click"));
@@ -68,9 +69,14 @@ namespace BriroTia.Tests
                 Assert.Equal("UPSTAT", ppmSlots[9].Text);
                 Assert.Equal(ppmSlots[9].SelectedIndex, Eeprom(64));
                 Eeprom(64, 0);
+                Eeprom(67, 8);
                 main.Click("ezUHFRxConfigureForVortexButton_Click");
-                Assert.Equal(ppmSlots[9].SelectedIndex, Eeprom(64));
                 Assert.Equal(0, Eeprom(68));    // the PPM stream on the first servo output
+                ppmSlots[9].SelectedIndex = 0;
+                main.Click("ezUHFRxServoMapReadSettings_Click");
+                Assert.Equal("UPSTAT", ppmSlots[9].Text);
+                main.Click("readEzUHFRx8ChButton_Click_1");
+                Assert.Equal("10CH", main.Get<ComboBox>("ezuhfAdvancedRxPPMChannelCount").Text);
             }
         }
 
@@ -98,6 +104,16 @@ namespace BriroTia.Tests
             StandIns.Plug("5540");
         }
 
+        /// <summary>Starts a spectral scan of the band only or the full range: its first sweep's point count.</summary>
+        private static int StartScan(FormDriver main, ZedGraphControl chart, bool bandOnly)
+        {
+            main.Get<CheckBox>("fhssRangeOnlyCheck").Checked = bandOnly;
+            chart.GraphPane.CurveList.Clear();
+            main.Click("spectralScanButton_Click");
+            Assert.True(main.WaitUntil(() => chart.GraphPane.CurveList.Count > 0));
+            return chart.GraphPane.CurveList[0].Points.Count;
+        }
+
         [Fact]
         public void SpectrumIsShownScannedWithPeaksAndExported()
         {
@@ -108,10 +124,17 @@ namespace BriroTia.Tests
                 main.Click("uhfRxFullSpectrumButton_Click");
                 Assert.Single(main.Get<ZedGraphControl>("EzUHFRxDiagsChartControl").GraphPane.CurveList);
 
-                main.Get<CheckBox>("recordPeaksCheckbox").Checked = true;     // before any scan
-                main.Click("spectralScanButton_Click");
                 ZedGraphControl chart = main.Get<ZedGraphControl>("specAnChartControl");
-                Assert.True(main.WaitUntil(() => chart.GraphPane.CurveList.Count > 0));
+                CheckBox recordPeaks = main.Get<CheckBox>("recordPeaksCheckbox");
+                recordPeaks.Checked = true;     // before any scan
+                recordPeaks.Checked = false;
+                // a full scan and one of the band only, then a recording of the full range
+                int fullRange = StartScan(main, chart, false);
+                main.Click("stopSpecAnScanButton_Click");
+                StartScan(main, chart, true);
+                main.Click("stopSpecAnScanButton_Click");
+                recordPeaks.Checked = true;
+                StartScan(main, chart, false);
                 int sweeps = 0;
                 double peakSum = double.MinValue;
                 while (sweeps < 2)
@@ -133,7 +156,8 @@ namespace BriroTia.Tests
                 Assert.Empty(main.Click("ezuhfExportSpectButton_Click", fileName: csv));
                 string[] lines = File.ReadAllLines(csv);
                 Assert.Equal("Frequency (MHz),RSSI (dBm)", lines[0]);
-                Assert.Equal(chart.GraphPane.CurveList[0].Points.Count + 1, lines.Length);
+                Assert.Equal(fullRange, chart.GraphPane.CurveList[0].Points.Count);
+                Assert.Equal(fullRange + 1, lines.Length);
             }
         }
 

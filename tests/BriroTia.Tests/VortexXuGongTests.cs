@@ -1,6 +1,5 @@
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -82,21 +81,24 @@ namespace BriroTia.Tests
             File.Delete(com + ".received");
             using (FormDriver main = Open(product, port))
             {
-                Assert.Contains("Upgrade failed", string.Join("|", main.Click(prefix + "_UpgradeButton_Click", fileName: firmware)).Replace("upgrade failed", "Upgrade failed"));
-
-                File.WriteAllText(com + ".download", "");
-                TabControl tabs = main.Get<TabControl>("tabControl");
-                tabs.SelectedTab = main.Get<TabPage>("tabPageProgram" + (prefix == "XGP" ? "XuGongPro" : "Vortex"));
+                main.Get<TabControl>("tabControl").SelectedTab = main.Get<TabPage>("tabPageProgram" + (prefix == "XGP" ? "XuGongPro" : "Vortex"));
                 Button upgrade = main.Get<Button>(prefix + "_UpgradeButton");
-                for (int i = 0; i < 100 && !upgrade.Enabled; i++)
-                {
-                    Thread.Sleep(50);
-                    Application.DoEvents();
-                }
-                Assert.True(upgrade.Enabled);
+                Label programLabel = main.Get<Label>(prefix + "_ProgramLabel1");
+                // the device waits for a download, then leaves download mode before the file is sent
+                File.WriteAllText(com + ".download", "");
+                Assert.True(main.WaitUntil(() => upgrade.Enabled));
+                File.Delete(com + ".download");
+                Assert.DoesNotContain("Firmware Upgrade: Upgrade Completed", main.Click(prefix + "_UpgradeButton_Click", fileName: firmware));
+                Assert.DoesNotContain("waiting for download", programLabel.Text);
+
+                // a second attempt on the same page, once the device waits again
+                File.WriteAllText(com + ".download", "");
+                Assert.True(main.WaitUntil(() => upgrade.Enabled));
                 Assert.Equal(new[] { "Firmware Upgrade: Upgrade Completed" }, main.Click(prefix + "_UpgradeButton_Click", fileName: firmware));
+                Assert.Equal("Upgrade complete", programLabel.Text);
                 Assert.Equal(File.ReadAllBytes(firmware), File.ReadAllBytes(com + ".received"));
                 Assert.Equal(100, main.Get<ProgressBar>(prefix + "_UpgradePogressBar").Value);
+                main.Get<TabControl>("tabControl").SelectedIndex = 0;     // leaving the page ends the watch
             }
         }
     }
