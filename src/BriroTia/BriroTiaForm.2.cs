@@ -336,10 +336,14 @@ namespace BriroTia
             if (success == false)
             {
                 specanUpdateFailureCount++;
-                // After the third consecutive failure the timer stays stopped; the counter is
-                // never reset here, so later scans also stop on their first failure.
+                // After the third consecutive failure the timer stays stopped; the counter and
+                // buttons are reset here so a new scan can be started.
                 if (specanUpdateFailureCount > 2)
                 {
+                    specanUpdateFailureCount = 0;
+                    startSpecAnScanButton.Enabled = true;
+                    stopSpecAnScanButton.Enabled = false;
+                    fhssRangeOnlyCheck.Enabled = true;
                     MessageBox.Show(this, "Failed to communicate with EzUHF (2)", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 else
@@ -829,11 +833,11 @@ namespace BriroTia
             vpicForRead = new HEXReader.VirtualPIC(HEXReader.VirtualPIC.ChipType.PIC18F2550);
 
             usb_api.Bootloader_Interface bootloader = new usb_api.Bootloader_Interface(detectedBootloaderVidPid);
-            bootloader.ReadEEPROMOnly(ref vpicForRead);
+            uint errCode = bootloader.ReadEEPROMOnly(ref vpicForRead);
 
-            // Only the null check guards this path; the read's return code is ignored, so a
-            // partial read still proceeds to the write.
-            if (vpicForRead.EEPROM == null)
+            // Both the null check and the read's return code guard this path, so a failed or
+            // partial read does not proceed to the write.
+            if ((vpicForRead.EEPROM == null) || (errCode != (uint)1))
             {
                 MessageBox.Show(this,
                                 "Failed to read the contents of the processor. Remove USB power, and\nre-connect with the center (or only) button pressed",
@@ -886,9 +890,9 @@ namespace BriroTia
             }
 
             // The spinner is in volts; times 1000 gives mV, divided by step 100 gives tenths of a
-            // volt, clamped to 60..160. Example: 11.1 V -> 11100 -> 111. Stores a non-zero value
-            // even when the auto checkbox is ticked, since the read side treats 0 as auto.
-            vpicForRead.EEPROM[3] = ConstrainEEPROMValue((float)batteryVoltageUpDown.Value *1000f, 60, 160, 100);
+            // volt, clamped to 60..160. Example: 11.1 V -> 11100 -> 111. Stores 0 when the auto
+            // checkbox is ticked, since the read side treats 0 as auto.
+            vpicForRead.EEPROM[3] = batteryAlarmAutoCheckbox.Checked ? (byte)0 : ConstrainEEPROMValue((float)batteryVoltageUpDown.Value *1000f, 60, 160, 100);
 
             /*
              * Capacity of battery in mAh.
@@ -919,6 +923,16 @@ namespace BriroTia
             uint returnValue = bootloader.WriteEEPROMOnly(ref vpicForRead);
             bootloader.ClosePipes();
             Cursor.Current = Cursors.Default;
+            if (returnValue == (uint)1)
+            {
+                statusLabel.Text = "Success";
+            }
+            else
+            {
+                statusLabel.Text = "Write Error, Code: " + returnValue.ToString();
+                MessageBox.Show(this, "Failed to write settings to OSD, Code: " + returnValue.ToString(), "Upload Settings to OSD", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            statusLabel.Update();
         }
 
 
