@@ -133,10 +133,10 @@ namespace BriroTia {
 
 			var bootInterface = new Bootloader_Interface(detectedBootloaderVidPid);
 
-			bootInterface.ReadEEPROMOnly(ref vpicForRead);
+			var readboot = bootInterface.ReadEEPROMOnly(ref vpicForRead);
 
 			bootInterface.ClosePipes();
-			if (vpicForRead.EEPROM[0] == 1) {
+			if (readboot == 1 && vpicForRead.EEPROM != null && vpicForRead.EEPROM[0] == 1) {
 				vpicForRead.EEPROM[17] = (byte)(ezTrackerBearingCal.Value / 2 + 90);
 				vpicForRead.EEPROM[7] = (byte)(ezTrackerPanUsPer360.Value / 10);
 				vpicForRead.EEPROM[8] = (byte)(ezTrackerTiltUsPer360.Value / 20);
@@ -159,13 +159,20 @@ namespace BriroTia {
 				}
 				vpicForRead.EEPROM[21] = (byte)ezTrackerTelemetryRate.SelectedIndex;
 				vpicForRead.EEPROM[22] = (byte)(ezTrackerLCDContrast.Value + 8);
-				InjectInt32(vpicForRead.EEPROM, 36, (int)(double.Parse(ezTrackerHomeLatitude.Text) * 600000.0));
-				InjectInt32(vpicForRead.EEPROM, 40, (int)(double.Parse(ezTrackerHomeLongitude.Text) * 600000.0));
-				InjectInt32(vpicForRead.EEPROM, 44, (int)(double.Parse(ezTrackerHomeAltitude.Text) * 100.0));
-				vpicForRead.EEPROM[52] = 10;
-				InjectInt32(vpicForRead.EEPROM, 56, (int)(double.Parse(ezTrackerLastLatitude.Text) * 600000.0));
-				InjectInt32(vpicForRead.EEPROM, 60, (int)(double.Parse(ezTrackerLastLongitude.Text) * 600000.0));
-				InjectInt32(vpicForRead.EEPROM, 64, (int)(double.Parse(ezTrackerLastAltitude.Text) * 100.0));
+				try {
+					InjectInt32(vpicForRead.EEPROM, 36, (int)(double.Parse(ezTrackerHomeLatitude.Text) * 600000.0));
+					InjectInt32(vpicForRead.EEPROM, 40, (int)(double.Parse(ezTrackerHomeLongitude.Text) * 600000.0));
+					InjectInt32(vpicForRead.EEPROM, 44, (int)(double.Parse(ezTrackerHomeAltitude.Text) * 100.0));
+					vpicForRead.EEPROM[52] = 10;
+					InjectInt32(vpicForRead.EEPROM, 56, (int)(double.Parse(ezTrackerLastLatitude.Text) * 600000.0));
+					InjectInt32(vpicForRead.EEPROM, 60, (int)(double.Parse(ezTrackerLastLongitude.Text) * 600000.0));
+					InjectInt32(vpicForRead.EEPROM, 64, (int)(double.Parse(ezTrackerLastAltitude.Text) * 100.0));
+				}
+				catch (FormatException) {
+					Cursor.Current = Cursors.Default;
+					MessageBox.Show(this, "Update failed", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+					return;
+				}
 				vpicForRead.EEPROM[LAST_KNOWN_POS_END_LOC] = 10;
 				writeboot = bootInterface.WriteEEPROMOnly(ref vpicForRead);
 				bootInterface.ClosePipes();
@@ -292,7 +299,11 @@ namespace BriroTia {
 
 		#region EzUHF - Rx Related Functions
 		private void setUHFTxIDButton_Click(object sender, EventArgs e) {
-			var idToProgram = ushort.Parse(setUHFTxIDBox.Text);
+			ushort idToProgram;
+			if (!ushort.TryParse(setUHFTxIDBox.Text, out idToProgram)) {
+				MessageBox.Show(this, "Tx ID NOT changed", "Error", MessageBoxButtons.OK);
+				return;
+			}
 
 			Cursor.Current = Cursors.WaitCursor;
 
