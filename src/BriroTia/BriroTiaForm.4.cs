@@ -717,9 +717,14 @@ namespace BriroTia
             String gpibResponse;
 			bool overallPass = true;
 
-            // UInt16.Parse throws on empty, non-numeric or out-of-range text. That happens before
-            // the try block, so the exception is not caught by this handler.
-            ushort sequenceNumber = (UInt16)(UInt16.Parse(setUHFTxProductionIDBox.Text) );
+            // Empty, non-numeric or out-of-range text is rejected here, before the try block,
+            // and the handler returns without touching the device.
+            ushort sequenceNumber;
+            if (!UInt16.TryParse(setUHFTxProductionIDBox.Text, out sequenceNumber))
+            {
+                MessageBox.Show(this, "Invalid Tx production ID", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
 
             Cursor.Current = Cursors.WaitCursor;
             ezuhfPassFailText.Text = "Test...";
