@@ -60,7 +60,11 @@ namespace BriroTia
 
                 XuGongProControl xgp = new XuGongProControl(RS232Port);
                 XuGongProControl.CURSENSECALVALUES currentSenseCal = new XuGongProControl.CURSENSECALVALUES();
-                xgp.GetCurrentSensorCalibration(ref currentSenseCal);
+                if (!xgp.GetCurrentSensorCalibration(ref currentSenseCal))
+                {
+                    MessageBox.Show(this, "Current sensor could not be read, was the battery connected BEFORE the USB port was connected?", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
 
                 // The voltage gain is accepted in 50..150 inclusive, and the current gain in
                 // 50..100.
