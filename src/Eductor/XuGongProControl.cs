@@ -67,9 +67,8 @@ namespace Eductor
 		// Returns a query value
 		public bool QueryValue( ref string queryCmd, ref string value )
 		{
-			queryCmd = sendSimpleCommandQuery(string.Format( "{0}?\r",queryCmd), 1000, 1);
-			// The reply is written back into queryCmd, while the pattern is matched against the
-			// value passed in.
+			value = sendSimpleCommandQuery(string.Format( "{0}?\r",queryCmd), 1000, 1);
+			// The reply is written into value, and the pattern is matched against that reply.
 			Match m = Regex.Match(value, @"(\d+)", RegexOptions.IgnoreCase );
 			return m.Success;
 		}
@@ -338,7 +337,16 @@ namespace Eductor
 			int invertedPacketNumber = 255;
 			byte[] data = new byte[1024];
 			byte[] CRC = { 0x00, 0x00};
-		    System.IO.FileStream fileStream = new System.IO.FileStream(path, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+		    System.IO.FileStream fileStream;
+		    try
+		    {
+		        fileStream = new System.IO.FileStream(path, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+		    }
+		    catch
+		    {
+		        ClosePort(false);
+		        throw;
+		    }
 			try
 			{
 				// The receiver sends 'C' to ask for a transfer with 16-bit CRC checks rather than
@@ -431,6 +439,7 @@ namespace Eductor
 			{
 		        // A serial read timeout anywhere in the transfer ends up here; the finally block
 		        // still closes the file.
+		        ClosePort(false);
 		        throw new Exception("Eductor does not answering");
 		    }
 		    finally
