@@ -246,6 +246,16 @@ public class IrcCDCInterface : IDisposable
         {
             SetLastError("Failed to connect to the device");
         }
+        try
+        {
+            if (comPort.IsOpen)
+            {
+                comPort.Close();
+            }
+        }
+        catch
+        {
+        }
         return false;
     }
 
@@ -488,6 +498,7 @@ public class IrcCDCInterface : IDisposable
                             }
                         }
                     }
+                    continue;
 
                 }
                 catch (TimeoutException)
@@ -624,8 +635,15 @@ public class IrcCDCInterface : IDisposable
                         if (addr == binaryResponse[0])
                         {
                             data = binaryResponse[1];
-                            break;
                         }
+                        else
+                        {
+                            continue;
+                        }
+                    }
+                    else
+                    {
+                        continue;
                     }
 
                     if (data == 0xff)
