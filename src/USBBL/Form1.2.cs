@@ -308,6 +308,7 @@ namespace USBBL
 				peaksValues[i] = -116;
 			}
 
+			specanUpdateFailureCount = 0;
 			specanTimer.Start();
 
 
@@ -336,6 +337,9 @@ namespace USBBL
 				{
 					System.Windows.Forms.MessageBox.Show(this, "Failed to communicate with EzUHF (2)", "Error",
 						System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+					this.startSpecAnScanButton.Enabled = true;
+					this.stopSpecAnScanButton.Enabled = false;
+					this.fhssRangeOnlyCheck.Enabled = true;
 				}
 				else
 				{ 
