@@ -586,14 +586,12 @@ namespace USBBL
                     // An empty selection writes 255 here.
                     thisEzUHF.WriteEEpromLocation(37, (byte)remotePowerSwitchCombo.SelectedIndex);
                     thisEzUHF.EzUHFProgramFrequencyRegisters(ezUHFTxBandSelectCombo.SelectedIndex);
-                    // Index 3 writes 16, 2 writes PANLIMITMIN_LOC and 1 writes TILTLIMITMIN_LOC.
-                    // Any other index, including -1, writes 8.
-                    if (ezUHFTxChannelCountCombo.SelectedIndex == 3)
+                    // Index 2 (16CH) writes 16 and 1 (12CH) writes PANLIMITMIN_LOC. Any other
+                    // index, including -1, writes 8.
+                    if (ezUHFTxChannelCountCombo.SelectedIndex == 2)
                         thisEzUHF.WriteEEpromLocation(93, 16);
-                    else if (ezUHFTxChannelCountCombo.SelectedIndex == 2)
-                        thisEzUHF.WriteEEpromLocation(93, PANLIMITMIN_LOC);
                     else if (ezUHFTxChannelCountCombo.SelectedIndex == 1)
-                        thisEzUHF.WriteEEpromLocation(93, TILTLIMITMIN_LOC);
+                        thisEzUHF.WriteEEpromLocation(93, PANLIMITMIN_LOC);
                     else
                         thisEzUHF.WriteEEpromLocation(93, 8);
 
