@@ -444,7 +444,16 @@ public class VortexControl : IrcCDCInterface
         byte[] packetData = new byte[1024];
         byte[] CRC = new byte[2];
 
-        FileStream file = new FileStream(path, FileMode.Open, FileAccess.Read);
+        FileStream file;
+        try
+        {
+            file = new FileStream(path, FileMode.Open, FileAccess.Read);
+        }
+        catch
+        {
+            this.ClosePort(false);
+            throw;
+        }
 
         try
         {
@@ -561,7 +570,8 @@ public class VortexControl : IrcCDCInterface
         catch (TimeoutException)
         {
             // A read timeout during the transfer is rethrown as a general exception, and the port
-            // is left open. The finally block still closes the file.
+            // is closed. The finally block still closes the file.
+            this.ClosePort(false);
             throw new Exception("Vortex does not answering");
         }
         finally
