@@ -377,6 +377,8 @@ namespace usb_api
 
             //Code to allow writing of config words
             retVal = EasyBootCommand(BootCommands.WRITE_CONFIG, 0, address, vpic.ConfigWords, out dataout);
+            if (retVal != 1)
+                return retVal;
         }
 
         return 1;
