@@ -47,6 +47,12 @@ namespace BriroTia.Tests
                 main.Get<NumericUpDown>("batteryCapacityUpDown").Value = 3000;
                 main.Click("uploadSettingsToOSDButton_Click");
                 Assert.Equal(30, DeviceEeprom()[5]);
+                main.Get<CheckBox>("batteryAlarmAutoCheckbox").Checked = true;
+                main.Click("uploadSettingsToOSDButton_Click");
+                Assert.Equal(0, DeviceEeprom()[3]);
+
+                new Bootloader_Interface("vid_04d8&pid_5540").Execute();    // the OSD leaves bootload mode
+                Assert.Contains("Failed to read", Assert.Single(main.Click("uploadSettingsToOSDButton_Click")));
             }
         }
 
@@ -73,6 +79,8 @@ namespace BriroTia.Tests
                 byte[] written = DeviceEeprom();
                 Assert.Equal(17, written[11]);
                 Assert.Equal(18, written[22]);
+                main.Type("ezTrackerHomeLatitude", "");
+                Assert.Contains("Update failed", Assert.Single(main.Click("ezTrackerUploadSettings_Click")));
             }
         }
 

@@ -115,6 +115,8 @@ namespace BriroTia.Tests
 
                 wizard.Type("mAhConsumedBox", "0");
                 Assert.Contains("calibration failed", Assert.Single(wizard.Click("recalibrateSensorButtonStep2_Click")));
+                wizard.Set("RS232Port", "XuGong v2/Pro (COM99)");
+                Assert.Contains("could not be read", Assert.Single(wizard.Click("quickDiagnosticsButton_Click")));
             }
         }
 

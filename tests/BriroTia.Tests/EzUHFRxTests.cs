@@ -158,6 +158,12 @@ namespace BriroTia.Tests
                 Assert.Equal("Frequency (MHz),RSSI (dBm)", lines[0]);
                 Assert.Equal(fullRange, chart.GraphPane.CurveList[0].Points.Count);
                 Assert.Equal(fullRange + 1, lines.Length);
+
+                main.Get<ComboBox>("comPortCombo").SelectedIndex = -1;     // no receiver
+                main.Click("spectralScanButton_Click");
+                for (int tick = 0; tick < 3; tick++)
+                    main.Click("specanTimer_Tick");
+                Assert.True(main.Get<Button>("startSpecAnScanButton").Enabled);
             }
         }
 

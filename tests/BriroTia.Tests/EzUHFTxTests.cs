@@ -84,6 +84,8 @@ namespace BriroTia.Tests
                 main.Type("setUHFTxIDBox", "4660");
                 Assert.Empty(main.Click("setUHFTxIDButton_Click"));
                 Assert.Equal(new byte[] { 0x34, 0x12 }, new[] { Eeprom(Tx, 22), Eeprom(Tx, 38) });
+                main.Type("setUHFTxIDBox", "");
+                Assert.Contains("Tx ID NOT changed", Assert.Single(main.Click("setUHFTxIDButton_Click")));
             }
         }
 
@@ -97,6 +99,8 @@ namespace BriroTia.Tests
             {
                 Assert.True(main.WaitUntil(() => main.Get<Button>("updateButton").Enabled));
                 main.SelectPort(port);
+                main.Type("setUHFTxProductionIDBox", "");
+                Assert.Contains("Invalid Tx production ID", Assert.Single(main.Click("ezuhfProgramAndTestButton_Click")));
                 main.Type("setUHFTxProductionIDBox", "300");
                 Assert.Empty(main.Click("ezuhfProgramAndTestButton_Click", fileName: Path.Combine(StandIns.Stubs, "firmware/EzUHF_Tx.fw")));
                 Assert.Equal("Pass", main.Get<TextBox>("ezuhfPassFailText").Text);

@@ -60,10 +60,12 @@ namespace BriroTia.Tests
             Assert.False(link.decodeRobustCDCResponse('i', "i021005" + ((byte)(crc ^ 1)).ToString("X2"), ref reply));
         }
 
-        [Fact]
-        public void ReadEepromReplacesUninitialisedValueAndClamps()
+        [Theory]
+        [InlineData("TinyTelemetry (COM9)")]
+        [InlineData("EzUHF Tx (COM7)")]
+        public void ReadEepromReplacesUninitialisedValueAndClamps(string port)
         {
-            TinyTelemetryControl tt = new TinyTelemetryControl("TinyTelemetry (COM9)");
+            IrcCDCInterface tt = new IrcCDCInterface(port);
             Assert.True(tt.ConnectToDevice());
             tt.WriteEEpromLocation(50, 0xFF);
             tt.WriteEEpromLocation(51, 0x20);
