@@ -334,7 +334,7 @@ namespace BriroTia {
             this.label68.Location = new System.Drawing.Point(38, 260);
             this.label68.Name = "label68";
             this.label68.Size = new System.Drawing.Size(379, 13);
-            this.label68.TabIndex = SPECIALMODES_LOC;
+            this.label68.TabIndex = 24;
             this.label68.Text = "this option lets a spare channel on the R/C Tx be used to select output power. ";
             // 
             // label67
@@ -343,7 +343,7 @@ namespace BriroTia {
             this.label67.Location = new System.Drawing.Point(38, 243);
             this.label67.Name = "label67";
             this.label67.Size = new System.Drawing.Size(408, 13);
-            this.label67.TabIndex = UHF_BLANK_CH_LOC;
+            this.label67.TabIndex = 23;
             this.label67.Text = "In situations where the UHF Tx is remotely mounted (on the roof of a car for examp" +
                 "le),";
             // 
@@ -363,7 +363,7 @@ namespace BriroTia {
             this.label34.Location = new System.Drawing.Point(183, 30);
             this.label34.Name = "label34";
             this.label34.Size = new System.Drawing.Size(246, 13);
-            this.label34.TabIndex = PANOFFSET_LOC;
+            this.label34.TabIndex = 14;
             this.label34.Text = "Each Tx used at the same site needs a unique ID. ";
             // 
             // readEzUHFTxButton
@@ -987,7 +987,7 @@ namespace BriroTia {
             this.readEzUHFRx8ChButton.Location = new System.Drawing.Point(319, 353);
             this.readEzUHFRx8ChButton.Name = "readEzUHFRx8ChButton";
             this.readEzUHFRx8ChButton.Size = new System.Drawing.Size(115, 44);
-            this.readEzUHFRx8ChButton.TabIndex = UHF_BLANK_CH_LOC;
+            this.readEzUHFRx8ChButton.TabIndex = 23;
             this.readEzUHFRx8ChButton.Text = "Read Settings From Receiver";
             this.readEzUHFRx8ChButton.UseVisualStyleBackColor = true;
             this.readEzUHFRx8ChButton.Click += new System.EventHandler(this.readEzUHFRx8ChButton_Click_1);
@@ -1052,7 +1052,7 @@ namespace BriroTia {
             this.label19.Location = new System.Drawing.Point(3, 82);
             this.label19.Name = "label19";
             this.label19.Size = new System.Drawing.Size(80, 13);
-            this.label19.TabIndex = PANOFFSET_LOC;
+            this.label19.TabIndex = 14;
             this.label19.Text = "Matching Tx ID";
             // 
             // matchingTxIDText

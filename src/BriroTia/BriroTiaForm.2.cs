@@ -468,7 +468,7 @@ namespace BriroTia
                     // The bind frequency is 16 bits split across two EEPROM bytes: location 33 is
                     // the high byte, shifted up 8, then the low byte is added.
                     eepromBindFrequency = (ushort)(((ushort)eepromBindFrequency) << 8);
-                    eepromBindFrequency += thisEzUHF.ReadEEpromLocation(LAST_HOME_POS_LOC, 0, 0xff, 0xff);
+                    eepromBindFrequency += thisEzUHF.ReadEEpromLocation(32, 0, 0xff, 0xff);
                 }
                 string center, start, stop;
                 // The bind window is the stored frequency plus and minus 512 in device units, sent

@@ -46,7 +46,7 @@ namespace BriroTia {
 			retVal += fromBuf[idx];
 			retVal += fromBuf[idx + 1] << 8;
 			retVal += fromBuf[idx + 2] << 16;
-			retVal += fromBuf[idx + 3] << SPECIALMODES_LOC;
+			retVal += fromBuf[idx + 3] << 24;
 			return retVal;
 		}
 
@@ -54,7 +54,7 @@ namespace BriroTia {
 			fromBuf[idx] = (byte)(val & 0xff);
 			fromBuf[idx + 1] = (byte)((val & 0xff00) >> 8);
 			fromBuf[idx + 2] = (byte)((val & 0xff0000) >> 16);
-			fromBuf[idx + 3] = (byte)((val & 0xff000000) >> SPECIALMODES_LOC);
+			fromBuf[idx + 3] = (byte)((val & 0xff000000) >> 24);
 		}
 
 		private void ezTrackerReadSettings_Click(object sender, EventArgs e) {

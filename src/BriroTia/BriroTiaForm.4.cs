@@ -61,11 +61,11 @@ namespace BriroTia
 						{
 							ezuhfAdvancedRxPPMChannelCount.SelectedIndex = 6; // 16 channels
 						}
-						else if (readPPMRxChannelCount == PANLIMITMIN_LOC)
+						else if (readPPMRxChannelCount == 12)
 						{
 							ezuhfAdvancedRxPPMChannelCount.SelectedIndex = 5;
 						}
-						else if (readPPMRxChannelCount == TILTLIMITMIN_LOC)
+						else if (readPPMRxChannelCount == 10)
 						{
 							ezuhfAdvancedRxPPMChannelCount.SelectedIndex = 4;
 						}
@@ -109,11 +109,11 @@ namespace BriroTia
 								// are read only for firmware that passes this version check. The
 								// write path uses the same check before storing them.
 								short readNumRFchannels = thisEzUHF.ReadEEpromLocation(86);
-								if (readNumRFchannels == PANLIMITMIN_LOC)
+								if (readNumRFchannels == 12)
 								{
 									ezuhfAdvancedRFChannelCountCombo.SelectedIndex = 5;
 								}
-								else if (readNumRFchannels == TILTLIMITMIN_LOC)
+								else if (readNumRFchannels == 10)
 								{
 									ezuhfAdvancedRFChannelCountCombo.SelectedIndex = 4;
 								}
@@ -245,11 +245,11 @@ namespace BriroTia
 					}
 					else if (ezuhfAdvancedRxPPMChannelCount.SelectedIndex == 5)
 					{
-						thisEzUHF.WriteEEpromLocation(67, PANLIMITMIN_LOC);
+						thisEzUHF.WriteEEpromLocation(67, 12);
 					}
 					else if (ezuhfAdvancedRxPPMChannelCount.SelectedIndex == 4)
 					{
-						thisEzUHF.WriteEEpromLocation(67, TILTLIMITMIN_LOC);
+						thisEzUHF.WriteEEpromLocation(67, 10);
 					}
 					else if (ezuhfAdvancedRxPPMChannelCount.SelectedIndex == 3)
 					{
@@ -287,15 +287,15 @@ namespace BriroTia
 						{
 							// This default means an out-of-range combo index still writes a
 							// defined value after the error box has been shown.
-							byte numRFchannelsToWrite = PANLIMITMIN_LOC;
+							byte numRFchannelsToWrite = 12;
 
 							if (ezuhfAdvancedRFChannelCountCombo.SelectedIndex == 5)
 							{
-								numRFchannelsToWrite = PANLIMITMIN_LOC;
+								numRFchannelsToWrite = 12;
 							}
 							else if (ezuhfAdvancedRFChannelCountCombo.SelectedIndex == 4)
 							{
-								numRFchannelsToWrite = TILTLIMITMIN_LOC;
+								numRFchannelsToWrite = 10;
 							}
 							else if (ezuhfAdvancedRFChannelCountCombo.SelectedIndex == 3)
 							{
@@ -911,7 +911,7 @@ namespace BriroTia
 						// The hex byte starts at the offset given by the named constant. The text
 						// from there on is parsed as hex, so any other characters in it make the
 						// read fail and abort the dump.
-						value = value.Substring(TILTLIMITMAX_LOC);
+						value = value.Substring(11);
 						value.TrimEnd(null);
 
 						uhfRxUnitTestResults.Text += value;
@@ -993,7 +993,7 @@ namespace BriroTia
 
 					ezuhfTxSavePPMDiagnosticLog.Enabled = true;
 
-					for (int i = 0; i < PANLIMITMIN_LOC; i++)
+					for (int i = 0; i < 12; i++)
 					{
 						var ret = thisEzUHF.GetPPMPulseWidth(i);
 
@@ -1024,7 +1024,7 @@ namespace BriroTia
 
 		private void ezuhfTxCharacterizePPM_Click(object sender, EventArgs e)
 		{
-			ezuhfTxCharacterizePPMWorker(TILTLIMITMIN_LOC);
+			ezuhfTxCharacterizePPMWorker(10);
 		}
 
 		private void ezuhfTxCharacterizePPMSingle_Click(object sender, EventArgs e)

@@ -248,7 +248,7 @@ namespace BriroTia
                     
                     if (thisEzUHF.readRobustCDCResponse('a', ref ppmBytes))
                     {
-                        for (int i = 0; i < PANLIMITMIN_LOC; i++)
+                        for (int i = 0; i < 12; i++)
                         {
                             // Byte 0 of the reply is skipped, so channel i takes byte i+1.
                             exUHFTx_CHMap[i].Value = (int)ppmBytes[i + 1];
@@ -311,7 +311,7 @@ namespace BriroTia
 
         /// <summary>
         /// The master port stays open while the clone is written, since the master's locations 31,
-        /// LAST_HOME_POS_LOC and 33 are read during the clone writes. The clone's own ID at 22/38
+        /// 32 and 33 are read during the clone writes. The clone's own ID at 22/38
         /// is left as it was.
         /// </summary>
         private void ezuhfCloneNowButton_Click(object sender, EventArgs e)
@@ -363,7 +363,7 @@ namespace BriroTia
                 thisEzUHFSlave.WriteEEpromLocation(45, productionIDMSB);
 
                 thisEzUHFSlave.WriteEEpromLocation(31, thisEzUHF.ReadEEpromLocation(31, 0, 0xFF, 0xFF));
-                thisEzUHFSlave.WriteEEpromLocation(LAST_HOME_POS_LOC, thisEzUHF.ReadEEpromLocation(LAST_HOME_POS_LOC, 0, 0xFF, 0xFF));
+                thisEzUHFSlave.WriteEEpromLocation(32, thisEzUHF.ReadEEpromLocation(32, 0, 0xFF, 0xFF));
                 thisEzUHFSlave.WriteEEpromLocation(33, thisEzUHF.ReadEEpromLocation(33, 0, 0xFF, 0xFF));
 
                 // This is a read-modify-write, so only bit 0x02 of location 28 is set and every

@@ -829,20 +829,20 @@ namespace BriroTia
             // 
             this.downloadLabel.AutoSize = true;
             this.downloadLabel.ForeColor = System.Drawing.Color.White;
-            this.downloadLabel.Location = new System.Drawing.Point(PANLIMITMAX_LOC, 78);
+            this.downloadLabel.Location = new System.Drawing.Point(13, 78);
             this.downloadLabel.Name = "downloadLabel";
-            this.downloadLabel.Size = new System.Drawing.Size(0, PANLIMITMAX_LOC);
+            this.downloadLabel.Size = new System.Drawing.Size(0, 13);
             this.downloadLabel.TabIndex = 19;
             // 
             // tabControl1
             // 
             this.tabControl1.Controls.Add(this.tabPageSelectDevice);
-            this.tabControl1.Location = new System.Drawing.Point(16, PANLIMITMIN_LOC);
+            this.tabControl1.Location = new System.Drawing.Point(16, 12);
             this.tabControl1.Margin = new System.Windows.Forms.Padding(0);
             this.tabControl1.Name = "tabControl1";
             this.tabControl1.SelectedIndex = 0;
             this.tabControl1.Size = new System.Drawing.Size(227, 487);
-            this.tabControl1.TabIndex = UHF_BLANK_CH_LOC;
+            this.tabControl1.TabIndex = 23;
             // 
             // tabPageSelectDevice
             // 
@@ -923,12 +923,12 @@ namespace BriroTia
             this.tabControl.Controls.Add(this.tabPageProgramXuGongPro);
             this.tabControl.Controls.Add(this.tabPageConfigureVortex);
             this.tabControl.Controls.Add(this.tabPageProgramVortex);
-            this.tabControl.Location = new System.Drawing.Point(260, PANLIMITMIN_LOC);
+            this.tabControl.Location = new System.Drawing.Point(260, 12);
             this.tabControl.Margin = new System.Windows.Forms.Padding(0);
             this.tabControl.Name = "tabControl";
             this.tabControl.SelectedIndex = 0;
             this.tabControl.Size = new System.Drawing.Size(640, 436);
-            this.tabControl.TabIndex = SPECIALMODES_LOC;
+            this.tabControl.TabIndex = 24;
             this.tabControl.SelectedIndexChanged += new System.EventHandler(this.tabChanged);
             this.tabControl.TabIndexChanged += new System.EventHandler(this.tabChanged);
             // 

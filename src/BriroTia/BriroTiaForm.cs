@@ -363,7 +363,7 @@ namespace BriroTia
                     vpicForRead.ConfigWords[9] = 128;
 
                     //overlay current fuses & device IDs onto current image
-                    for (i = 0; i <= PANLIMITMAX_LOC; i++)
+                    for (i = 0; i <= 13; i++)
                         vpic.ConfigWords[i] = vpicForRead.ConfigWords[i];
                 }
                 else

@@ -11,7 +11,7 @@ namespace BriroTia
 		/// </summary>
 		private void InitializeComponentPart7()
 		{
-			label178.Size = new System.Drawing.Size(73, PANLIMITMAX_LOC);
+			label178.Size = new System.Drawing.Size(73, 13);
 			label178.TabIndex = 126;
 			label178.Text = "might ask for. ";
 			// 
@@ -20,7 +20,7 @@ namespace BriroTia
 			label177.AutoSize = true;
 			label177.Location = new System.Drawing.Point(389, 225);
 			label177.Name = "label177";
-			label177.Size = new System.Drawing.Size(159, PANLIMITMAX_LOC);
+			label177.Size = new System.Drawing.Size(159, 13);
 			label177.TabIndex = 125;
 			label177.Text = "Confusing stuff that MELREZA Support";
 			// 
@@ -29,7 +29,7 @@ namespace BriroTia
 			label176.AutoSize = true;
 			label176.Location = new System.Drawing.Point(204, 251);
 			label176.Name = "label176";
-			label176.Size = new System.Drawing.Size(130, PANLIMITMAX_LOC);
+			label176.Size = new System.Drawing.Size(130, 13);
 			label176.TabIndex = 124;
 			label176.Text = "Also requires a >10A load.";
 			// 
@@ -38,7 +38,7 @@ namespace BriroTia
 			label174.AutoSize = true;
 			label174.Location = new System.Drawing.Point(204, 238);
 			label174.Name = "label174";
-			label174.Size = new System.Drawing.Size(173, PANLIMITMAX_LOC);
+			label174.Size = new System.Drawing.Size(173, 13);
 			label174.TabIndex = 123;
 			label174.Text = "a way to precisely measure current.";
 			// 
@@ -47,7 +47,7 @@ namespace BriroTia
 			label175.AutoSize = true;
 			label175.Location = new System.Drawing.Point(204, 225);
 			label175.Name = "label175";
-			label175.Size = new System.Drawing.Size(158, PANLIMITMAX_LOC);
+			label175.Size = new System.Drawing.Size(158, 13);
 			label175.TabIndex = 122;
 			label175.Text = "Requires a DVM (voltmeter) and";
 			// 
@@ -56,7 +56,7 @@ namespace BriroTia
 			label173.AutoSize = true;
 			label173.Location = new System.Drawing.Point(20, 238);
 			label173.Name = "label173";
-			label173.Size = new System.Drawing.Size(160, PANLIMITMAX_LOC);
+			label173.Size = new System.Drawing.Size(160, 13);
 			label173.TabIndex = 121;
 			label173.Text = "a LiPo charger with mAh display.";
 			// 
@@ -65,25 +65,25 @@ namespace BriroTia
 			label172.AutoSize = true;
 			label172.Location = new System.Drawing.Point(20, 225);
 			label172.Name = "label172";
-			label172.Size = new System.Drawing.Size(158, PANLIMITMAX_LOC);
+			label172.Size = new System.Drawing.Size(158, 13);
 			label172.TabIndex = 120;
 			label172.Text = "Requires a DVM (voltmeter) and";
 			// 
 			// label171
 			// 
 			label171.AutoSize = true;
-			label171.Location = new System.Drawing.Point(PANOFFSET_LOC, 58);
+			label171.Location = new System.Drawing.Point(14, 58);
 			label171.Name = "label171";
-			label171.Size = new System.Drawing.Size(221, PANLIMITMAX_LOC);
+			label171.Size = new System.Drawing.Size(221, 13);
 			label171.TabIndex = 74;
 			label171.Text = "restored before normal operation may resume.";
 			// 
 			// label170
 			// 
 			label170.AutoSize = true;
-			label170.Location = new System.Drawing.Point(PANOFFSET_LOC, 45);
+			label170.Location = new System.Drawing.Point(14, 45);
 			label170.Name = "label170";
-			label170.Size = new System.Drawing.Size(510, PANLIMITMAX_LOC);
+			label170.Size = new System.Drawing.Size(510, 13);
 			label170.TabIndex = 73;
 			label170.Text = "Once the current sensor calibration/diagnostics are complete, the standard EzOSD firmware image must be";
 			// 
@@ -92,7 +92,7 @@ namespace BriroTia
 			ezOSDdownloadCurrentSensorFirmwareButton.Location = new System.Drawing.Point(17, 88);
 			ezOSDdownloadCurrentSensorFirmwareButton.Name = "ezOSDdownloadCurrentSensorFirmwareButton";
 			ezOSDdownloadCurrentSensorFirmwareButton.Size = new System.Drawing.Size(149, 37);
-			ezOSDdownloadCurrentSensorFirmwareButton.TabIndex = LAST_KNOWN_POS_END_LOC;
+			ezOSDdownloadCurrentSensorFirmwareButton.TabIndex = 72;
 			ezOSDdownloadCurrentSensorFirmwareButton.Text = "Download Sensor Calibration Firmware";
 			ezOSDdownloadCurrentSensorFirmwareButton.UseVisualStyleBackColor = true;
 			ezOSDdownloadCurrentSensorFirmwareButton.Click += new System.EventHandler(ezOSDdownloadCurrentSensorFirmwareButton_Click);
@@ -132,18 +132,18 @@ namespace BriroTia
 			// label169
 			// 
 			label169.AutoSize = true;
-			label169.Location = new System.Drawing.Point(PANOFFSET_LOC, 27);
+			label169.Location = new System.Drawing.Point(14, 27);
 			label169.Name = "label169";
-			label169.Size = new System.Drawing.Size(317, PANLIMITMAX_LOC);
+			label169.Size = new System.Drawing.Size(317, 13);
 			label169.TabIndex = 34;
 			label169.Text = "with a special diagnostic firmware image, downloadable from here:";
 			// 
 			// label168
 			// 
 			label168.AutoSize = true;
-			label168.Location = new System.Drawing.Point(PANOFFSET_LOC, PANOFFSET_LOC);
+			label168.Location = new System.Drawing.Point(14, 14);
 			label168.Name = "label168";
-			label168.Size = new System.Drawing.Size(330, PANLIMITMAX_LOC);
+			label168.Size = new System.Drawing.Size(330, 13);
 			label168.TabIndex = 33;
 			label168.Text = "NOTE: This diagnostics page requires the EzOSD to be programmed";
 			// 
@@ -166,7 +166,7 @@ namespace BriroTia
 			tabPageEzUHFRxTools.Name = "tabPageEzUHFRxTools";
 			tabPageEzUHFRxTools.Padding = new System.Windows.Forms.Padding(3);
 			tabPageEzUHFRxTools.Size = new System.Drawing.Size(632, 410);
-			tabPageEzUHFRxTools.TabIndex = UHF_BLANK_CH_LOC;
+			tabPageEzUHFRxTools.TabIndex = 23;
 			tabPageEzUHFRxTools.Text = "Bind/RSSI";
 			tabPageEzUHFRxTools.UseVisualStyleBackColor = true;
 			// 
@@ -189,7 +189,7 @@ namespace BriroTia
 			label187.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, (System.Drawing.FontStyle.Bold), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			label187.Location = new System.Drawing.Point(22, 149);
 			label187.Name = "label187";
-			label187.Size = new System.Drawing.Size(133, PANLIMITMAX_LOC);
+			label187.Size = new System.Drawing.Size(133, 13);
 			label187.TabIndex = 85;
 			label187.Text = "Receiver RSSI Values";
 			// 
@@ -197,9 +197,9 @@ namespace BriroTia
 			// 
 			label186.AutoSize = true;
 			label186.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, (System.Drawing.FontStyle.Bold), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			label186.Location = new System.Drawing.Point(22, PANOFFSET_LOC);
+			label186.Location = new System.Drawing.Point(22, 14);
 			label186.Name = "label186";
-			label186.Size = new System.Drawing.Size(49, PANLIMITMAX_LOC);
+			label186.Size = new System.Drawing.Size(49, 13);
 			label186.TabIndex = 84;
 			label186.Text = "Binding";
 			// 
@@ -208,7 +208,7 @@ namespace BriroTia
 			label185.AutoSize = true;
 			label185.Location = new System.Drawing.Point(185, 270);
 			label185.Name = "label185";
-			label185.Size = new System.Drawing.Size(247, PANLIMITMAX_LOC);
+			label185.Size = new System.Drawing.Size(247, 13);
 			label185.TabIndex = 83;
 			label185.Text = "Values of -90dBm at the extremes of usable range. ";
 			// 
@@ -217,7 +217,7 @@ namespace BriroTia
 			label184.AutoSize = true;
 			label184.Location = new System.Drawing.Point(185, 247);
 			label184.Name = "label184";
-			label184.Size = new System.Drawing.Size(322, PANLIMITMAX_LOC);
+			label184.Size = new System.Drawing.Size(322, 13);
 			label184.TabIndex = 82;
 			label184.Text = "Values of close to 0dBm typical when the Tx is within 1m of the Rx.";
 			// 
@@ -234,7 +234,7 @@ namespace BriroTia
 			label183.AutoSize = true;
 			label183.Location = new System.Drawing.Point(22, 200);
 			label183.Name = "label183";
-			label183.Size = new System.Drawing.Size(84, PANLIMITMAX_LOC);
+			label183.Size = new System.Drawing.Size(84, 13);
 			label183.TabIndex = 80;
 			label183.Text = "RSSI Antenna 2";
 			// 
@@ -243,7 +243,7 @@ namespace BriroTia
 			label182.AutoSize = true;
 			label182.Location = new System.Drawing.Point(22, 177);
 			label182.Name = "label182";
-			label182.Size = new System.Drawing.Size(84, PANLIMITMAX_LOC);
+			label182.Size = new System.Drawing.Size(84, 13);
 			label182.TabIndex = 79;
 			label182.Text = "RSSI Antenna 1";
 			// 
@@ -273,7 +273,7 @@ namespace BriroTia
 			label181.AutoSize = true;
 			label181.Location = new System.Drawing.Point(185, 55);
 			label181.Name = "label181";
-			label181.Size = new System.Drawing.Size(263, PANLIMITMAX_LOC);
+			label181.Size = new System.Drawing.Size(263, 13);
 			label181.TabIndex = 76;
 			label181.Text = "(useful if the receiver is difficult to access in the model)";
 			// 
@@ -282,7 +282,7 @@ namespace BriroTia
 			label180.AutoSize = true;
 			label180.Location = new System.Drawing.Point(185, 42);
 			label180.Name = "label180";
-			label180.Size = new System.Drawing.Size(367, PANLIMITMAX_LOC);
+			label180.Size = new System.Drawing.Size(367, 13);
 			label180.TabIndex = 75;
 			label180.Text = "Bind a receiver to an EzUHF Tx without pressing the button on the receiver. ";
 			// 
@@ -294,7 +294,7 @@ namespace BriroTia
 			EzUHFRxToolsBindButton.Location = new System.Drawing.Point(25, 42);
 			EzUHFRxToolsBindButton.Name = "EzUHFRxToolsBindButton";
 			EzUHFRxToolsBindButton.Size = new System.Drawing.Size(134, 47);
-			EzUHFRxToolsBindButton.TabIndex = SPECIALMODES_LOC;
+			EzUHFRxToolsBindButton.TabIndex = 24;
 			EzUHFRxToolsBindButton.Text = "Bind";
 			EzUHFRxToolsBindButton.UseVisualStyleBackColor = false;
 			EzUHFRxToolsBindButton.Click += new System.EventHandler(this.EzUHFRxToolsBindButton_Click);
@@ -312,25 +312,25 @@ namespace BriroTia
 			tabPageEzUHFRxSecondPilot.Location = new System.Drawing.Point(4, 22);
 			tabPageEzUHFRxSecondPilot.Name = "tabPageEzUHFRxSecondPilot";
 			tabPageEzUHFRxSecondPilot.Size = new System.Drawing.Size(632, 410);
-			tabPageEzUHFRxSecondPilot.TabIndex = SPECIALMODES_LOC;
+			tabPageEzUHFRxSecondPilot.TabIndex = 24;
 			tabPageEzUHFRxSecondPilot.Text = "Rx Second-Pilot";
 			tabPageEzUHFRxSecondPilot.UseVisualStyleBackColor = true;
 			// 
 			// label197
 			// 
 			label197.AutoSize = true;
-			label197.Location = new System.Drawing.Point(SPECIALMODES_LOC, 145);
+			label197.Location = new System.Drawing.Point(24, 145);
 			label197.Name = "label197";
-			label197.Size = new System.Drawing.Size(501, PANLIMITMAX_LOC);
+			label197.Size = new System.Drawing.Size(501, 13);
 			label197.TabIndex = 91;
 			label197.Text = "Press the button below to save the bind values, and then repeat the binding procedure for the main pilot. ";
 			// 
 			// label196
 			// 
 			label196.AutoSize = true;
-			label196.Location = new System.Drawing.Point(SPECIALMODES_LOC, 132);
+			label196.Location = new System.Drawing.Point(24, 132);
 			label196.Name = "label196";
-			label196.Size = new System.Drawing.Size(314, PANLIMITMAX_LOC);
+			label196.Size = new System.Drawing.Size(314, 13);
 			label196.TabIndex = 90;
 			label196.Text = "Follow the standard binding procedure for the cameraman tx first. ";
 			// 
@@ -340,34 +340,34 @@ namespace BriroTia
 			label195.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, (System.Drawing.FontStyle.Bold), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			label195.Location = new System.Drawing.Point(9, 106);
 			label195.Name = "label195";
-			label195.Size = new System.Drawing.Size(153, PANLIMITMAX_LOC);
+			label195.Size = new System.Drawing.Size(153, 13);
 			label195.TabIndex = 89;
 			label195.Text = "Dual-tx binding procedure";
 			// 
 			// label194
 			// 
 			label194.AutoSize = true;
-			label194.Location = new System.Drawing.Point(SPECIALMODES_LOC, 70);
+			label194.Location = new System.Drawing.Point(24, 70);
 			label194.Name = "label194";
-			label194.Size = new System.Drawing.Size(519, PANLIMITMAX_LOC);
+			label194.Size = new System.Drawing.Size(519, 13);
 			label194.TabIndex = 88;
 			label194.Text = "turned on when the rx is turned on, the cameraman tx controls the gimbal, while the primary tx flies the copter.";
 			// 
 			// label193
 			// 
 			label193.AutoSize = true;
-			label193.Location = new System.Drawing.Point(SPECIALMODES_LOC, 57);
+			label193.Location = new System.Drawing.Point(24, 57);
 			label193.Name = "label193";
-			label193.Size = new System.Drawing.Size(524, PANLIMITMAX_LOC);
+			label193.Size = new System.Drawing.Size(524, 13);
 			label193.TabIndex = 87;
 			label193.Text = "Primarily desgined for multicopters, a second receiver may be used to control a gimbal.  If the \'cameraman\' tx is";
 			// 
 			// label189
 			// 
 			label189.AutoSize = true;
-			label189.Location = new System.Drawing.Point(SPECIALMODES_LOC, 44);
+			label189.Location = new System.Drawing.Point(24, 44);
 			label189.Name = "label189";
-			label189.Size = new System.Drawing.Size(518, PANLIMITMAX_LOC);
+			label189.Size = new System.Drawing.Size(518, 13);
 			label189.TabIndex = 86;
 			label189.Text = "\'Second Pilot\', introduced with EzUHF Firmware v1.30, allows an EzUHF Rx to be bound to two transmitters. ";
 			// 
@@ -377,7 +377,7 @@ namespace BriroTia
 			label188.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, (System.Drawing.FontStyle.Bold), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			label188.Location = new System.Drawing.Point(9, 16);
 			label188.Name = "label188";
-			label188.Size = new System.Drawing.Size(136, PANLIMITMAX_LOC);
+			label188.Size = new System.Drawing.Size(136, 13);
 			label188.TabIndex = 85;
 			label188.Text = "What is \'Second Pilot\' ";
 			// 
@@ -406,7 +406,7 @@ namespace BriroTia
 			// 
 			// serverConnectionTest
 			// 
-			serverConnectionTest.Location = new System.Drawing.Point(LAST_HOME_POS_LOC, 36);
+			serverConnectionTest.Location = new System.Drawing.Point(32, 36);
 			serverConnectionTest.Name = "serverConnectionTest";
 			serverConnectionTest.Size = new System.Drawing.Size(163, 63);
 			serverConnectionTest.TabIndex = 0;
@@ -446,7 +446,7 @@ namespace BriroTia
 			label233.AutoSize = true;
 			label233.Location = new System.Drawing.Point(360, 43);
 			label233.Name = "label233";
-			label233.Size = new System.Drawing.Size(37, PANLIMITMAX_LOC);
+			label233.Size = new System.Drawing.Size(37, 13);
 			label233.TabIndex = 27;
 			label233.Text = "Status";
 			// 
@@ -475,22 +475,22 @@ namespace BriroTia
 			textBox7.Location = new System.Drawing.Point(255, 137);
 			textBox7.Name = "textBox7";
 			textBox7.Size = new System.Drawing.Size(91, 20);
-			textBox7.TabIndex = PANOFFSET_LOC;
+			textBox7.TabIndex = 14;
 			// 
 			// textBox8
 			// 
 			textBox8.Location = new System.Drawing.Point(161, 137);
 			textBox8.Name = "textBox8";
 			textBox8.Size = new System.Drawing.Size(88, 20);
-			textBox8.TabIndex = PANLIMITMAX_LOC;
+			textBox8.TabIndex = 13;
 			// 
 			// label232
 			// 
 			label232.AutoSize = true;
 			label232.Location = new System.Drawing.Point(25, 139);
 			label232.Name = "label232";
-			label232.Size = new System.Drawing.Size(58, PANLIMITMAX_LOC);
-			label232.TabIndex = PANLIMITMIN_LOC;
+			label232.Size = new System.Drawing.Size(58, 13);
+			label232.TabIndex = 12;
 			label232.Text = "Bind Mode";
 			// 
 			// ezUHFBindWizardRxBand
@@ -498,21 +498,21 @@ namespace BriroTia
 			ezUHFBindWizardRxBand.Location = new System.Drawing.Point(255, 111);
 			ezUHFBindWizardRxBand.Name = "ezUHFBindWizardRxBand";
 			ezUHFBindWizardRxBand.Size = new System.Drawing.Size(91, 20);
-			ezUHFBindWizardRxBand.TabIndex = TILTLIMITMAX_LOC;
+			ezUHFBindWizardRxBand.TabIndex = 11;
 			// 
 			// ezUHFBindWizardTxBand
 			// 
 			ezUHFBindWizardTxBand.Location = new System.Drawing.Point(161, 111);
 			ezUHFBindWizardTxBand.Name = "ezUHFBindWizardTxBand";
 			ezUHFBindWizardTxBand.Size = new System.Drawing.Size(88, 20);
-			ezUHFBindWizardTxBand.TabIndex = TILTLIMITMIN_LOC;
+			ezUHFBindWizardTxBand.TabIndex = 10;
 			// 
 			// label231
 			// 
 			label231.AutoSize = true;
 			label231.Location = new System.Drawing.Point(25, 113);
 			label231.Name = "label231";
-			label231.Size = new System.Drawing.Size(85, PANLIMITMAX_LOC);
+			label231.Size = new System.Drawing.Size(85, 13);
 			label231.TabIndex = 9;
 			label231.Text = "Frequency Band";
 			// 
@@ -522,7 +522,7 @@ namespace BriroTia
 			label230.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, (System.Drawing.FontStyle.Italic), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			label230.Location = new System.Drawing.Point(316, 63);
 			label230.Name = "label230";
-			label230.Size = new System.Drawing.Size(0, PANLIMITMAX_LOC);
+			label230.Size = new System.Drawing.Size(0, 13);
 			label230.TabIndex = 8;
 			// 
 			// textBox3
@@ -544,7 +544,7 @@ namespace BriroTia
 			label229.AutoSize = true;
 			label229.Location = new System.Drawing.Point(25, 87);
 			label229.Name = "label229";
-			label229.Size = new System.Drawing.Size(79, PANLIMITMAX_LOC);
+			label229.Size = new System.Drawing.Size(79, 13);
 			label229.TabIndex = 5;
 			label229.Text = "Settings Check";
 			// 
@@ -567,7 +567,7 @@ namespace BriroTia
 			label228.AutoSize = true;
 			label228.Location = new System.Drawing.Point(25, 62);
 			label228.Name = "label228";
-			label228.Size = new System.Drawing.Size(93, PANLIMITMAX_LOC);
+			label228.Size = new System.Drawing.Size(93, 13);
 			label228.TabIndex = 2;
 			label228.Text = "Firmware Revision";
 			// 
@@ -576,7 +576,7 @@ namespace BriroTia
 			label227.AutoSize = true;
 			label227.Location = new System.Drawing.Point(252, 44);
 			label227.Name = "label227";
-			label227.Size = new System.Drawing.Size(20, PANLIMITMAX_LOC);
+			label227.Size = new System.Drawing.Size(20, 13);
 			label227.TabIndex = 1;
 			label227.Text = "Rx";
 			// 
@@ -585,7 +585,7 @@ namespace BriroTia
 			label226.AutoSize = true;
 			label226.Location = new System.Drawing.Point(158, 44);
 			label226.Name = "label226";
-			label226.Size = new System.Drawing.Size(19, PANLIMITMAX_LOC);
+			label226.Size = new System.Drawing.Size(19, 13);
 			label226.TabIndex = 0;
 			label226.Text = "Tx";
 			// 
@@ -703,7 +703,7 @@ namespace BriroTia
 			label270.AutoSize = true;
 			label270.Location = new System.Drawing.Point(185, 29);
 			label270.Name = "label270";
-			label270.Size = new System.Drawing.Size(27, PANLIMITMAX_LOC);
+			label270.Size = new System.Drawing.Size(27, 13);
 			label270.TabIndex = 255;
 			label270.Text = "Max";
 			// 
@@ -712,7 +712,7 @@ namespace BriroTia
 			label269.AutoSize = true;
 			label269.Location = new System.Drawing.Point(119, 29);
 			label269.Name = "label269";
-			label269.Size = new System.Drawing.Size(SPECIALMODES_LOC, PANLIMITMAX_LOC);
+			label269.Size = new System.Drawing.Size(24, 13);
 			label269.TabIndex = 254;
 			label269.Text = "Min";
 			// 
@@ -881,7 +881,7 @@ namespace BriroTia
 			label249.AutoSize = true;
 			label249.Location = new System.Drawing.Point(39, 335);
 			label249.Name = "label249";
-			label249.Size = new System.Drawing.Size(34, PANLIMITMAX_LOC);
+			label249.Size = new System.Drawing.Size(34, 13);
 			label249.TabIndex = 233;
 			label249.Text = "CH16";
 			// 
@@ -890,7 +890,7 @@ namespace BriroTia
 			label254.AutoSize = true;
 			label254.Location = new System.Drawing.Point(39, 316);
 			label254.Name = "label254";
-			label254.Size = new System.Drawing.Size(34, PANLIMITMAX_LOC);
+			label254.Size = new System.Drawing.Size(34, 13);
 			label254.TabIndex = 232;
 			label254.Text = "CH15";
 			// 
@@ -899,7 +899,7 @@ namespace BriroTia
 			label255.AutoSize = true;
 			label255.Location = new System.Drawing.Point(39, 297);
 			label255.Name = "label255";
-			label255.Size = new System.Drawing.Size(34, PANLIMITMAX_LOC);
+			label255.Size = new System.Drawing.Size(34, 13);
 			label255.TabIndex = 231;
 			label255.Text = "CH14";
 			// 
@@ -908,7 +908,7 @@ namespace BriroTia
 			label256.AutoSize = true;
 			label256.Location = new System.Drawing.Point(39, 277);
 			label256.Name = "label256";
-			label256.Size = new System.Drawing.Size(34, PANLIMITMAX_LOC);
+			label256.Size = new System.Drawing.Size(34, 13);
 			label256.TabIndex = 230;
 			label256.Text = "CH13";
 			// 
@@ -949,7 +949,7 @@ namespace BriroTia
 			label257.AutoSize = true;
 			label257.Location = new System.Drawing.Point(39, 257);
 			label257.Name = "label257";
-			label257.Size = new System.Drawing.Size(34, PANLIMITMAX_LOC);
+			label257.Size = new System.Drawing.Size(34, 13);
 			label257.TabIndex = 213;
 			label257.Text = "CH12";
 			// 
@@ -958,7 +958,7 @@ namespace BriroTia
 			label258.AutoSize = true;
 			label258.Location = new System.Drawing.Point(39, 239);
 			label258.Name = "label258";
-			label258.Size = new System.Drawing.Size(34, PANLIMITMAX_LOC);
+			label258.Size = new System.Drawing.Size(34, 13);
 			label258.TabIndex = 212;
 			label258.Text = "CH11";
 			// 
@@ -967,7 +967,7 @@ namespace BriroTia
 			label259.AutoSize = true;
 			label259.Location = new System.Drawing.Point(39, 219);
 			label259.Name = "label259";
-			label259.Size = new System.Drawing.Size(34, PANLIMITMAX_LOC);
+			label259.Size = new System.Drawing.Size(34, 13);
 			label259.TabIndex = 211;
 			label259.Text = "CH10";
 			// 
@@ -976,7 +976,7 @@ namespace BriroTia
 			label260.AutoSize = true;
 			label260.Location = new System.Drawing.Point(39, 199);
 			label260.Name = "label260";
-			label260.Size = new System.Drawing.Size(28, PANLIMITMAX_LOC);
+			label260.Size = new System.Drawing.Size(28, 13);
 			label260.TabIndex = 210;
 			label260.Text = "CH9";
 			// 
@@ -1049,7 +1049,7 @@ namespace BriroTia
 			label261.AutoSize = true;
 			label261.Location = new System.Drawing.Point(39, 180);
 			label261.Name = "label261";
-			label261.Size = new System.Drawing.Size(28, PANLIMITMAX_LOC);
+			label261.Size = new System.Drawing.Size(28, 13);
 			label261.TabIndex = 201;
 			label261.Text = "CH8";
 			// 
@@ -1058,7 +1058,7 @@ namespace BriroTia
 			label262.AutoSize = true;
 			label262.Location = new System.Drawing.Point(39, 161);
 			label262.Name = "label262";
-			label262.Size = new System.Drawing.Size(28, PANLIMITMAX_LOC);
+			label262.Size = new System.Drawing.Size(28, 13);
 			label262.TabIndex = 200;
 			label262.Text = "CH7";
 			// 
@@ -1067,7 +1067,7 @@ namespace BriroTia
 			label263.AutoSize = true;
 			label263.Location = new System.Drawing.Point(39, 143);
 			label263.Name = "label263";
-			label263.Size = new System.Drawing.Size(28, PANLIMITMAX_LOC);
+			label263.Size = new System.Drawing.Size(28, 13);
 			label263.TabIndex = 199;
 			label263.Text = "CH6";
 			// 
@@ -1076,7 +1076,7 @@ namespace BriroTia
 			label264.AutoSize = true;
 			label264.Location = new System.Drawing.Point(39, 123);
 			label264.Name = "label264";
-			label264.Size = new System.Drawing.Size(28, PANLIMITMAX_LOC);
+			label264.Size = new System.Drawing.Size(28, 13);
 			label264.TabIndex = 198;
 			label264.Text = "CH5";
 			// 
@@ -1085,7 +1085,7 @@ namespace BriroTia
 			label265.AutoSize = true;
 			label265.Location = new System.Drawing.Point(39, 103);
 			label265.Name = "label265";
-			label265.Size = new System.Drawing.Size(28, PANLIMITMAX_LOC);
+			label265.Size = new System.Drawing.Size(28, 13);
 			label265.TabIndex = 197;
 			label265.Text = "CH4";
 			// 
@@ -1094,7 +1094,7 @@ namespace BriroTia
 			label266.AutoSize = true;
 			label266.Location = new System.Drawing.Point(39, 84);
 			label266.Name = "label266";
-			label266.Size = new System.Drawing.Size(28, PANLIMITMAX_LOC);
+			label266.Size = new System.Drawing.Size(28, 13);
 			label266.TabIndex = 196;
 			label266.Text = "CH3";
 			// 
@@ -1103,7 +1103,7 @@ namespace BriroTia
 			label267.AutoSize = true;
 			label267.Location = new System.Drawing.Point(39, 65);
 			label267.Name = "label267";
-			label267.Size = new System.Drawing.Size(28, PANLIMITMAX_LOC);
+			label267.Size = new System.Drawing.Size(28, 13);
 			label267.TabIndex = 195;
 			label267.Text = "CH2";
 			// 
@@ -1112,7 +1112,7 @@ namespace BriroTia
 			label268.AutoSize = true;
 			label268.Location = new System.Drawing.Point(39, 47);
 			label268.Name = "label268";
-			label268.Size = new System.Drawing.Size(28, PANLIMITMAX_LOC);
+			label268.Size = new System.Drawing.Size(28, 13);
 			label268.TabIndex = 194;
 			label268.Text = "CH1";
 			// 
@@ -1144,7 +1144,7 @@ namespace BriroTia
 			tabPageConfigureXuGongPro.Location = new System.Drawing.Point(4, 22);
 			tabPageConfigureXuGongPro.Name = "tabPageConfigureXuGongPro";
 			tabPageConfigureXuGongPro.Size = new System.Drawing.Size(632, 410);
-			tabPageConfigureXuGongPro.TabIndex = LAST_HOME_POS_LOC;
+			tabPageConfigureXuGongPro.TabIndex = 32;
 			tabPageConfigureXuGongPro.Text = "Configure";
 			tabPageConfigureXuGongPro.UseVisualStyleBackColor = true;
 			// 
@@ -1162,7 +1162,7 @@ namespace BriroTia
 			// XGP_CalGainNumericUpDown
 			// 
 			XGP_CalGainNumericUpDown.Enabled = false;
-			XGP_CalGainNumericUpDown.Location = new System.Drawing.Point(PANOFFSET_LOC, 19);
+			XGP_CalGainNumericUpDown.Location = new System.Drawing.Point(14, 19);
 			XGP_CalGainNumericUpDown.Maximum = new decimal(new int[] {
 									150,
 									0,
@@ -1202,7 +1202,7 @@ namespace BriroTia
 									"Norm",
 									"Safe",
 									"HD"});
-			XGP_OSDComboBox.Location = new System.Drawing.Point(TILTLIMITMIN_LOC, 19);
+			XGP_OSDComboBox.Location = new System.Drawing.Point(10, 19);
 			XGP_OSDComboBox.Name = "XGP_OSDComboBox";
 			XGP_OSDComboBox.Size = new System.Drawing.Size(104, 21);
 			XGP_OSDComboBox.TabIndex = 134;
