@@ -266,10 +266,10 @@ public class EzUHFControl : IrcCDCInterface
                 Dictionary<double, short> list = new Dictionary<double, short>();
                 pulseWidths.Clear();
 
-                // The frame time line is cut at character offset CH12_FS_LOC (15) before parsing,
-                // so the number must start at that column.
+                // The frame time line is cut at character offset 15 before parsing, so the number
+                // must start at that column.
                 s1 = comPort.ReadLine();
-                s1 = s1.Substring(CH12_FS_LOC);
+                s1 = s1.Substring(15);
                 int fs;
                 fs = int.Parse(s1);
                 // The count is scaled by 40/60,000,000 s and then to ms, so fs = 33,750 gives 22.5
