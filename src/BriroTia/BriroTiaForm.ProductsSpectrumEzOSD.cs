@@ -467,7 +467,7 @@ namespace BriroTia
                     eepromBindFrequency = thisEzUHF.ReadEEpromLocation(33, 0, 0xff, 0xff);
                     // The bind frequency is 16 bits split across two EEPROM bytes: location 33 is
                     // the high byte, shifted up 8, then the low byte is added.
-                    eepromBindFrequency = (ushort)(((ushort)eepromBindFrequency) << 8);
+                    eepromBindFrequency = (ushort)(eepromBindFrequency << 8);
                     eepromBindFrequency += thisEzUHF.ReadEEpromLocation(32, 0, 0xff, 0xff);
                 }
                 string center, start, stop;
@@ -899,7 +899,7 @@ namespace BriroTia
              * This is the number that determines the current-based alarms.
              */
             vpicForRead.EEPROM[5] = ConstrainEEPROMValue((float)batteryCapacityUpDown.Value, 1, 250, 100);
-            vpicForRead.EEPROM[18] = (byte)((float)marginsCombo.SelectedIndex+1); //ir margin setting (low=5, medium=3, high=1
+            vpicForRead.EEPROM[18] = (byte)(marginsCombo.SelectedIndex + 1); //ir margin setting (low=5, medium=3, high=1
 
             int k;
             // Writes exactly 8 bytes; longer callsigns are cut to 8 and shorter ones zero-padded.
