@@ -246,16 +246,7 @@ public class IrcCDCInterface : IDisposable
         {
             SetLastError("Failed to connect to the device");
         }
-        try
-        {
-            if (comPort.IsOpen)
-            {
-                comPort.Close();
-            }
-        }
-        catch
-        {
-        }
+        CloseComPort();
         return false;
     }
 
@@ -269,19 +260,22 @@ public class IrcCDCInterface : IDisposable
         {
             if(--iConnectRefCount == 0 || bForce)
             {
-                try
-                {
-                    if (comPort.IsOpen)
-                    {
-                        comPort.Close();
-                    }
-                   
-                }
-                catch
-                {
-
-                }
+                CloseComPort();
             }
+        }
+    }
+
+    private void CloseComPort()
+    {
+        try
+        {
+            if (comPort.IsOpen)
+            {
+                comPort.Close();
+            }
+        }
+        catch
+        {
         }
     }
 
