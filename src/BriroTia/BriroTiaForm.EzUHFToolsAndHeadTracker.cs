@@ -323,7 +323,7 @@ namespace BriroTia
                         ComboSafeSetSelectedIndex(tiltDestinationCombo, thisEzUHF.ReadEEpromLocation(19, 0, 255, 255));
                         ComboSafeSetSelectedIndex(rollSourceCombo, thisEzUHF.ReadEEpromLocation(81, 0, 255, 255));
                         ComboSafeSetSelectedIndex(rollDestinationCombo, thisEzUHF.ReadEEpromLocation(82, 0, 255, 255));
-                        ComboSafeSetSelectedIndex(htEnableCombo, thisEzUHF.ReadEEpromLocation(36, 0, 8, 0));
+                        ComboSafeSetSelectedIndex(htEnableCombo, thisEzUHF.ReadEEpromLocation(36, 0, 12, 0));
                         byte reverseModes = thisEzUHF.ReadEEpromLocation(40, 0, 255, 255);
                         // Bit layout of location 40: 0x01 pan, 0x02 tilt, 0x04 roll. The upload
                         // method builds the same bits, so both must change together.

@@ -63,6 +63,14 @@ namespace BriroTia.Tests
                 Assert.Contains("Update Succeeded", Assert.Single(main.Click("uploadEzUHFTxButtonHT_Click")));
                 Assert.Equal(3, Eeprom(Tx, 16));
                 Assert.Equal(2, Eeprom(Tx, 40));
+
+                // the enable channel keeps every channel the combo offers, CH12 too
+                main.Get<ComboBox>("htEnableCombo").SelectedIndex = 12;
+                Assert.Contains("Update Succeeded", Assert.Single(main.Click("uploadEzUHFTxButtonHT_Click")));
+                Assert.Equal(12, Eeprom(Tx, 36));
+                main.Get<ComboBox>("htEnableCombo").SelectedIndex = 0;
+                Assert.Empty(main.Click("readEzUHFTxButtonHT_Click"));
+                Assert.Equal(12, main.Get<ComboBox>("htEnableCombo").SelectedIndex);
             }
         }
 
