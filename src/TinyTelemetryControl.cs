@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO.Ports;
 
 
@@ -124,13 +125,13 @@ public class TinyTelemetryControl : IrcCDCInterface
     string[] longitude = lines[0].Split(':');
     // The value is the text after the first colon, up to any second one; a line without a colon
     // throws.
-    retVal.longitude = double.Parse(longitude[1]);
+    retVal.longitude = double.Parse(longitude[1], CultureInfo.InvariantCulture);
 
     string[] latitude = lines[1].Split(':');
-    retVal.latitude = double.Parse(latitude[1]);
+    retVal.latitude = double.Parse(latitude[1], CultureInfo.InvariantCulture);
 
     string[] altitude = lines[2].Split(':');
-    retVal.altitude = double.Parse(altitude[1]);
+    retVal.altitude = double.Parse(altitude[1], CultureInfo.InvariantCulture);
 
     string[] sats = lines[3].Split(':');
     retVal.sats = int.Parse(sats[1]);

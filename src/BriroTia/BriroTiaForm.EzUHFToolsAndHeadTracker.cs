@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using WebsiteInterface;
 using System.Text.RegularExpressions;
@@ -253,8 +254,10 @@ namespace BriroTia
             }
             string txVersion = ezUHFCleanVersionNumber(tempTxDevice.EzUHF_GetVersion());
             string rxVersion = ezUHFCleanVersionNumber(tempRxDevice.EzUHF_GetVersion());
-            float txRev = float.Parse(txVersion);
-            float rxRev = float.Parse(rxVersion);
+            // Read with the device's decimal point in any locale; a revision that can't be read stays 0.
+            float txRev, rxRev;
+            float.TryParse(txVersion, NumberStyles.Float, ciEnUs, out txRev);
+            float.TryParse(rxVersion, NumberStyles.Float, ciEnUs, out rxRev);
             ColorTextBox(this.ezUHFBindWizardTxRev, txRev >= 1.43f, Color.Red, Color.Green);
             ColorTextBox(this.ezUHFBindWizardRxRev, rxRev >= 1.43f, Color.Red, Color.Green);
             // Each revision must be at least 1.43, and the two must be equal. With Tx 1.43 and Rx

@@ -1,3 +1,5 @@
+using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -217,6 +219,24 @@ namespace BriroTia.Tests
 
                 main.Get<ComboBox>("comPortComboSlave").SelectedItem = "EzUHF Tx (COM14)";
                 Assert.Contains("requires an EzUHF Tx, and an EzUHF Rx", Assert.Single(main.Click("ezUHFBindWizardTest_Click")));
+
+                // With a comma-decimal locale, a 1.40 receiver is still below 1.43.
+                Process oldRx = StandIns.Start("devices.py", "ezuhf-rx:COM16:version=1.40");
+                try
+                {
+                    main.Click("comPortListRefreshButton_Click");
+                    ComboBox slave = main.Get<ComboBox>("comPortComboSlave");
+                    Assert.True(main.WaitUntil(() => slave.Items.Contains("EzUHF Rx (COM16)")));
+                    main.SelectPort("EzUHF Tx (COM7)");
+                    slave.SelectedItem = "EzUHF Rx (COM16)";
+                    StandIns.InCulture("de-DE", () => main.Click("ezUHFBindWizardTest_Click"));
+                    Assert.Equal("1.40", main.Get<TextBox>("ezUHFBindWizardRxRev").Text);
+                    Assert.Equal(Color.Red, main.Get<TextBox>("ezUHFBindWizardRxRev").BackColor);
+                }
+                finally
+                {
+                    StandIns.Stop(oldRx);
+                }
             }
         }
     }

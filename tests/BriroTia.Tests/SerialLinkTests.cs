@@ -85,7 +85,12 @@ namespace BriroTia.Tests
             Assert.Equal(3, tt.ReadEEpromLocation(2, 0, 255, 255));
             Assert.Equal(1, tt.ReadEEpromLocation(3, 0, 255, 255));
             tt.ClosePort();
-            Assert.Equal(9, tt.TinyTelemetry_ReadGPSPosition().sats);
+            StandIns.InCulture("de-DE", () =>
+            {
+                GPSLOCATION position = tt.TinyTelemetry_ReadGPSPosition();
+                Assert.Equal(9, position.sats);
+                Assert.Equal(8.5417, position.longitude);
+            });
             Assert.True(tt.TinyTelemetry_GetGPSDiags().bGpsDetected);
         }
     }

@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Threading;
 using Xunit;
@@ -52,6 +53,21 @@ namespace BriroTia.Tests
             byte value = uhf.ReadEEpromLocation(address);
             uhf.ClosePort();
             return value;
+        }
+
+        /// <summary>Runs an action under a culture, as on a PC with that Windows locale.</summary>
+        public static void InCulture(string name, Action action)
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo(name);
+            try
+            {
+                action();
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
 
         /// <summary>Plugs a product in bootload mode, as devices.py bootloader:PID does.</summary>
