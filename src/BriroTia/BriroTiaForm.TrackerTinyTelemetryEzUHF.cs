@@ -26,7 +26,7 @@ namespace BriroTia {
 					return;
 				}
 				var webClient = new WebClient();
-				webClient.DownloadFile("http://www.obvatra.example/downloads/releases/latest/EzOSDSensorCalibrationFirmware.fw",
+				webClient.DownloadFile("https://www.obvatra.example/downloads/releases/latest/EzOSDSensorCalibrationFirmware.fw",
 					saveFileDialog.FileName);
 			}
 			catch {

@@ -735,7 +735,7 @@ namespace BriroTia
         ************************************************************************/
         private void downloadLatestButton_Click(object sender, EventArgs e)
         {
-            string strServerFilePath = "http://www.firmware-downloads.example/firmware/EzOSD.fw";
+            string strServerFilePath = "https://www.firmware-downloads.example/firmware/EzOSD.fw";
             try
             {
                 downloadLabel.Text = "Connecting..."; downloadLabel.Update();

@@ -633,7 +633,7 @@ namespace USBBL
         private void downloadLatestButton_Click(object sender, EventArgs e)
         {
 
-            string firmwareDownloadPath = @"http://downloads.example/firmware/EzOSD.fw";
+            string firmwareDownloadPath = @"https://downloads.example/firmware/EzOSD.fw";
 
              try
              {

@@ -9,7 +9,7 @@ namespace WebsiteInterface
     /// </summary>
     public class FirmwareTools
     {
-        private const string downloadsUrl = "http://www.obvatra.example/downloads/";
+        private const string downloadsUrl = "https://www.obvatra.example/downloads/";
 
         /// <summary>
         /// Asks the web site for its downloads folder and tells the user whether it answered.

@@ -26,6 +26,8 @@ namespace BriroTia.Tests
             foreach (string file in new[] { "pnp-devices.txt", "mpusb.mem", "mpusb-vidpid", "mpusb-fault" })
                 File.Delete(file);
             devices = Start("devices.py", "ezuhf-tx:COM7 ezuhf-rx:COM8:legacy tinytelemetry:COM9:legacy ezosd:COM10 xugong:COM11 vortex:COM12 ezantennatracker:COM13 ezuhf-tx:COM14 ezuhf-tx:COM15:version=1.48a bootloader:5540");
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", runDir);
+            Process.Start("cert-sync", "--user \"" + Path.Combine(Stubs, "bin/webserver.pem") + "\"").WaitForExit();
             StartWebServer();
         }
 
